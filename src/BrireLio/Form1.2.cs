@@ -180,7 +180,7 @@ namespace BrireLio
                 {             
                     case 0: //Fenvatro
                         
-                        MyProtocol.ProtocolChoose = MyProtocol.Fenvatro;
+                        MyProtocol.ProtocolChoose = MyProtocol.Dyness;
                         Protocol_Name.Text = "Fenvatro";
                         LUX.Text = "Fenvatro";
                         LUX.Visible = true;

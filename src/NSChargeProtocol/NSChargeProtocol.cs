@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Peak.Can.Basic;
 using TPCANHandle = System.UInt16;
 
 namespace NSChargeProtocol
