@@ -46,6 +46,8 @@ namespace BrireLio
                 {
                     // When the queue is full, new frames are dropped and older ones kept.
                     if (RcvQueue.Count < tMaxQueueLength) RcvQueue.Enqueue(rcvMsg);
+                    // The queued frame keeps its own object; the next one is read into a new one.
+                    rcvMsg = new CanMsg();
                 }
                 // At most one frame is sent per pass, so with the 4 ms sleep sending stays under
                 // about 250 frames per second.

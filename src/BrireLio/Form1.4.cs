@@ -92,9 +92,7 @@ namespace BrireLio
                 Balancing_StateX.Text = "OFF";
                 Balancing_StateX.BackColor = Color.WhiteSmoke;
             }
-            // This tests DisCharge_MOS_state3 rather than a field with the X suffix, so the X
-            // discharge indicator follows whatever module that field holds.
-            if (MyProtocol.DisCharge_MOS_state3 == 1)
+            if (MyProtocol.DisCharge_MOS_stateX == 1)
             {
                 DisCharge_MOS_stateX.BackColor = Color.Green;
             }

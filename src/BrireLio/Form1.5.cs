@@ -260,7 +260,7 @@ namespace BrireLio
                 LUX_Dischar_high_cur.BackColor = System.Drawing.Color.Green;
             }
 
-            if (MyProtocol.LUX_Char_over_cur == 1)
+            if (MyProtocol.LUX_Char_high_cur == 1)
             {
                 LUX_Char_high_cur.BackColor = System.Drawing.Color.Red;
             }
