@@ -1,7 +1,8 @@
 // Stand-in for the USB-CAN adapter's driver wrapper (ECAN.ECANDLL), which needs the maker's native
 // driver and the device. It has only what HALCAN_GC calls. The bus is a text file named by the
 // environment variable ECAN_RX: one frame a line, the hex ID then up to 8 hex data bytes, e.g.
-// "18F21124 00 00 03 00 00 00 00 00"; blank lines and lines starting with '#' are skipped.
+// "18F21124 00 00 03 00 00 00 00 00"; blank lines and lines starting with '#' are skipped, and
+// lines appended while the bus is open are read as they come.
 // Frames sent are written to standard output in the same format.
 using System;
 using System.Globalization;
@@ -51,7 +52,7 @@ namespace ECAN
             lock (sync)
             {
                 if (rx != null) rx.Dispose();
-                rx = new StreamReader(path);
+                rx = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
             }
             return ECANStatus.STATUS_OK;
         }
