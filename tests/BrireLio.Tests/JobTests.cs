@@ -55,6 +55,24 @@ namespace BrireLio.Tests
             Assert.True(Ui.Get<ComboBox>(Main, "cbbBaudrates").Enabled);
             Assert.False(Ui.Get<Timer>(Main, "timer1S").Enabled);
         }
+
+        [Fact]
+        public void FramesWaitingInTheQueueKeepTheirOwnValues()
+        {
+            Ui.CanBus("18F21111 01", "18F21112 02", "18F21113 03");
+            var can = new CanSRClass();
+            Assert.True(can.CANSRStart(HALCAN.CANBaudRate.CanBDR250, 2000));
+            try
+            {
+                Assert.True(Ui.Pump(3000, () => can.RcvQueue.Count == 3));
+                Assert.Equal(new uint[] { 0x18F21111, 0x18F21112, 0x18F21113 }, can.RcvQueue.Select(m => m.ID));
+                Assert.Equal(new byte[] { 1, 2, 3 }, can.RcvQueue.Select(m => m.data[0]));
+            }
+            finally
+            {
+                can.CANSRCEnd();
+            }
+        }
     }
 
     public class ModulesJob : MainWindowTest
@@ -140,6 +158,16 @@ namespace BrireLio.Tests
             File.AppendAllText(Environment.GetEnvironmentVariable("ECAN_RX"), "18F21124 00 00 00 00 00 00 00 00\n");
             Assert.True(Shows("com_state0", ""));
             Assert.True(Shows("CellVolt0_0", "3300mv"));
+        }
+
+        [Fact]
+        public void SilentInverterShowsComErrOnTheProtocolPanel()
+        {
+            CanStart("351 2C 02 E8 03 D0 07 00 00");
+            Assert.True(Shows("LUX_351_byte0", "0x2c"));
+            Main.MyProtocol.LUX_ComErr_Delaytime = 0;
+            Assert.True(Shows("com_state_LUX", "ComErr!"));
+            Assert.True(Shows("LUX_351_byte0", ""));
         }
     }
 
