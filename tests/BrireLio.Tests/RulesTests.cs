@@ -12,7 +12,7 @@ namespace BrireLio.Tests
     {
         readonly VelteRel pack = new VelteRel();
 
-        static CanMsg Frame(uint id, params byte[] data)
+        internal static CanMsg Frame(uint id, params byte[] data)
         {
             var msg = new CanMsg { ID = id, DataLen = 8 };
             data.CopyTo(msg.data, 0);
@@ -159,9 +159,7 @@ namespace BrireLio.Tests
 
         bool Feed(uint id, params byte[] data)
         {
-            var msg = new CanMsg { ID = id, DataLen = 8 };
-            data.CopyTo(msg.data, 0);
-            return decoder.NSDecodeMsg(msg);
+            return decoder.NSDecodeMsg(DecodeRules.Frame(id, data));
         }
 
         /// <summary>Feeds a transfer: header, then data frames with the given sequence numbers.</summary>
