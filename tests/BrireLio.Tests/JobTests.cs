@@ -223,7 +223,7 @@ namespace BrireLio.Tests
                 Assert.Equal(2, lines.Length);
                 Assert.StartsWith("DATE,Time,V0(mv),V1(mv),", lines[0]);
                 Assert.Contains(",3300,3301,3302,3303,", lines[1]);
-                Assert.False(Directory.Exists(Path.Combine(dir, "report", DateTime.Now.ToString("D"), "Module_2_data.csv")));
+                Assert.False(File.Exists(Path.Combine(dir, "report", DateTime.Now.ToString("D"), "Module_2_data.csv")));
             }
             finally
             {
