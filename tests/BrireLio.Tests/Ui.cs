@@ -96,12 +96,18 @@ namespace BrireLio.Tests
             });
         }
 
-        /// <summary>Answers the open-file dialog that the action shows with the given path.</summary>
+        /// <summary>
+        /// Answers the open-file dialog that the action shows with the given path. It goes to the
+        /// file's folder first: Mono's dialog starts in ~/Desktop and refuses a file while that
+        /// folder is missing.
+        /// </summary>
         public static void ChooseFile(Action act, string path)
         {
             WhileModal(act, "DialogForm", form =>
             {
                 object dialog = form.GetType().GetField("owner", Any).GetValue(form);
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = Path.GetDirectoryName(path);
+                Get<Button>(dialog, "openSaveButton").PerformClick();
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
                 Get<Button>(dialog, "openSaveButton").PerformClick();
                 return path;
