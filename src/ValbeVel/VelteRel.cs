@@ -1592,13 +1592,13 @@ namespace ValbeVel
                         // gives 53.20.
                         LUX_Pack_volt = (float)((msg.data[1] << 8) + msg.data[0]) / 100;
                         LUX_Temp = (UInt16)((msg.data[3] << 8) + msg.data[2]);
-                        // The current field is read as a 16-bit value with the top bit as sign.
-                        // When that bit is set, the magnitude is taken as 0xFFFF minus the raw
-                        // value and then negated. Example: raw 0xFFF6 gives 0x0009, so the current
-                        // is -0.9. Raw 0x0064 takes the else branch and gives 10.0.
+                        // The current field is read as a 16-bit two's complement value. When the
+                        // top bit is set, the magnitude is taken as 0x10000 minus the raw value
+                        // and then negated. Example: raw 0xFFF6 gives 0x000A, so the current is
+                        // -1.0. Raw 0x0064 takes the else branch and gives 10.0.
                         if ((LUX_Temp & 0x8000) == 0x8000)
                         {
-                            LUX_Temp = (UInt16)(0xFFFF - LUX_Temp);
+                            LUX_Temp = (UInt16)(0x10000 - LUX_Temp);
                             LUX_Pack_cur = (0 - (float)LUX_Temp) / 10;
                         }
                         else
@@ -1607,11 +1607,11 @@ namespace ValbeVel
                         }
                         // LUX_Temp is reused as scratch for the temperature field, with the same
                         // sign rule as the current. Example: raw 0x00FA gives 25.0, and raw 0xFFEC
-                        // gives -1.9.
+                        // gives -2.0.
                         LUX_Temp = (UInt16)((msg.data[5] << 8) + msg.data[4]);
                         if ((LUX_Temp & 0x8000) == 0x8000)
                         {
-                            LUX_Temp = (UInt16)(0xFFFF - LUX_Temp);
+                            LUX_Temp = (UInt16)(0x10000 - LUX_Temp);
                             LUX_Cell_temp = (0 - (float)LUX_Temp) / 10;
                         }
                         else

@@ -135,7 +135,7 @@ namespace BrireLio.Tests
             Assert.True(Shows("LUX_351_byte0", "0x2c"));
             Assert.True(Shows("LUX_Pack_volt", "53.2"));
             Assert.Equal("55.6", Ui.Text(Main, "LUX_Char_volt_recommand"));
-            Assert.Equal("-0.9", Ui.Text(Main, "LUX_Pack_cur"));
+            Assert.Equal("-1", Ui.Text(Main, "LUX_Pack_cur"));
             Assert.Equal("25", Ui.Text(Main, "LUX_Cell_temp"));
             Assert.Equal("4", Ui.Text(Main, "LUX_Mod_number"));
             Assert.Equal(Color.Red, Ui.Get<Control>(Main, "LUX_Char_high_cur").BackColor);

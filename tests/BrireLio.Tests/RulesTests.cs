@@ -96,7 +96,7 @@ namespace BrireLio.Tests
             Assert.Equal(200f, pack.LUX_Max_dischar_current);
             Assert.Equal(53.2f, pack.LUX_Pack_volt);
             Assert.Equal(10f, pack.LUX_Pack_cur);
-            Assert.Equal(-1.9f, pack.LUX_Cell_temp);
+            Assert.Equal(-2f, pack.LUX_Cell_temp);
         }
 
         [Fact]
