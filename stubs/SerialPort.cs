@@ -3,7 +3,8 @@
 // same name, so Form1, UartBoot and their designer code use it unchanged (warning CS0436), and
 // only the members they use. It opens PortName as a file (a serial tty or a pseudo-terminal),
 // sets the line with stty, reads on a background thread into its own buffer and raises
-// DataReceived on that thread whenever at least ReceivedBytesThreshold bytes wait.
+// DataReceived on that thread whenever at least ReceivedBytesThreshold bytes wait. Like the real
+// class, it refuses to read or discard while the port is closed.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -69,11 +70,16 @@ namespace System.IO.Ports
 
         public int BytesToRead
         {
-            get { lock (inBuffer) return inBuffer.Count; }
+            get
+            {
+                if (!isOpen) throw new InvalidOperationException("The port is closed.");
+                lock (inBuffer) return inBuffer.Count;
+            }
         }
 
         public int Read(byte[] buffer, int offset, int count)
         {
+            if (!isOpen) throw new InvalidOperationException("The port is closed.");
             lock (inBuffer)
             {
                 int n = Math.Min(count, inBuffer.Count);
@@ -92,6 +98,7 @@ namespace System.IO.Ports
 
         public void DiscardInBuffer()
         {
+            if (!isOpen) throw new InvalidOperationException("The port is closed.");
             lock (inBuffer) inBuffer.Clear();
         }
 
@@ -105,8 +112,13 @@ namespace System.IO.Ports
                 catch (IOException) { Thread.Sleep(100); continue; }
                 catch (ObjectDisposedException) { return; }
                 if (n == 0) continue;
-                lock (inBuffer) inBuffer.AddRange(chunk.Take(n));
-                if (BytesToRead >= ReceivedBytesThreshold && DataReceived != null)
+                int waiting;
+                lock (inBuffer)
+                {
+                    inBuffer.AddRange(chunk.Take(n));
+                    waiting = inBuffer.Count;
+                }
+                if (waiting >= ReceivedBytesThreshold && DataReceived != null)
                     // System.dll gives SerialDataReceivedEventArgs no public constructor; the
                     // handlers here do not read it.
                     DataReceived(this, null);

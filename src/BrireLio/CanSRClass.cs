@@ -13,6 +13,7 @@ namespace BrireLio
     {
         private int tSREn;
         private int tMaxQueueLength;
+        private Thread tThread;
         public ConcurrentQueue<CanMsg> RcvQueue = new ConcurrentQueue<CanMsg>();
         public ConcurrentQueue<CanMsg> SndQueue = new ConcurrentQueue<CanMsg>();
 
@@ -26,15 +27,17 @@ namespace BrireLio
             RcvQueue.Clear();
             SndQueue.Clear();
             tSREn = 1;
-            Thread tThread = new Thread(new ThreadStart(SndAndRcv));
+            tThread = new Thread(new ThreadStart(SndAndRcv));
             tThread.IsBackground = true;
             tThread.Start();
             return true;
         }
         public void CANSRCEnd()
         {
-            // The flag is cleared before the close, and the loop stops at its next check.
+            // The flag is cleared, and the device is closed only after the loop has seen it and
+            // ended, so no receive or send runs on the closed device.
             tSREn = 0;
+            tThread.Join();
             HALCAN_GC.CANClose();
         }
         private void SndAndRcv()
@@ -42,7 +45,8 @@ namespace BrireLio
             CanMsg rcvMsg = new CanMsg();
             while (tSREn == 1)
             {
-                if (HALCAN.HALCAN_GC.HalCanRcv(ref rcvMsg))
+                // Every frame waiting in the adapter is read in one pass.
+                while (HALCAN.HALCAN_GC.HalCanRcv(ref rcvMsg))
                 {
                     // When the queue is full, new frames are dropped and older ones kept.
                     if (RcvQueue.Count < tMaxQueueLength) RcvQueue.Enqueue(rcvMsg);

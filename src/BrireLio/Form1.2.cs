@@ -120,11 +120,12 @@ namespace BrireLio
         }
 
         //-----------------------Button Event----------------------------------------
+        // The running session's decode thread, kept so that the stop click can wait for it.
+        private Thread thdDecodeCanMsg;
         private void btnCanStart_Click(object sender, EventArgs e)
         {
-            // A new thread object is created on every click, whether the click starts or stops the
-            // bus.
-            Thread thdDecodeCanMsg = new Thread(DecodeCanMsg);//數據解析線程
+            // A new thread object is created for each start; the stop click ends the running one.
+            if (CanState == 0) thdDecodeCanMsg = new Thread(DecodeCanMsg);//數據解析線程
 
             // CanState doubles as the start/stop toggle: 0 opens the device, and any other value
             // closes it.
@@ -264,14 +265,15 @@ namespace BrireLio
                 btnCanStart.Text = "CAN START";
                 cbbBaudrates.Enabled = true;
                 cbbProtocolType.Enabled = true;
-                thdDecodeCanMsg.Abort();//數據解析線程之所以用到Abort，是因為CanSR.RcvQueue.Count 無法直接退出
+                // CanState is 0 now, so the decode loop ends after its current pass.
+                thdDecodeCanMsg.Join();
 
                 Protocol_Name.Text = "";
                 LUX.Text = "";
 
 
                 // The per-module refresh timers are stopped before the panels are cleared, so a
-                // pending tick is less likely to repaint old values after the clear.
+                // pending tick does not repaint old values after the clear.
                 MOD_0_timer.Enabled = false;
                 MOD_1_timer.Enabled = false;
                 MOD_2_timer.Enabled = false;
@@ -328,8 +330,8 @@ namespace BrireLio
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The System.Timers handlers update controls from thread-pool threads, and this
-            // setting turns off the WinForms cross-thread check that would otherwise throw.
+            // The module timers below run their handlers on this window's thread. This setting
+            // turns off the WinForms cross-thread check for any other thread.
             CheckForIllegalCrossThreadCalls = false;
 
             // These defaults match the start handler's switch cases: index 0 for the protocol and
@@ -375,32 +377,37 @@ namespace BrireLio
 
 
 
-            // All module timers tick every 500 ms on thread-pool threads and stay disabled until
-            // the CAN start succeeds.
+            // All module timers tick every 500 ms, hand each tick to this window's thread and stay
+            // disabled until the CAN start succeeds.
             MOD_0_timer = new System.Timers.Timer();
             MOD_0_timer.Elapsed += new ElapsedEventHandler(MOD_0_message);
             MOD_0_timer.Interval = 500;
+            MOD_0_timer.SynchronizingObject = this;
             MOD_0_timer.Enabled = false;
 
             MOD_1_timer = new System.Timers.Timer();
             MOD_1_timer.Elapsed += new ElapsedEventHandler(MOD_1_message);
             MOD_1_timer.Interval = 500;
+            MOD_1_timer.SynchronizingObject = this;
             MOD_1_timer.Enabled = false;
 
 
             MOD_2_timer = new System.Timers.Timer();
             MOD_2_timer.Elapsed += new ElapsedEventHandler(MOD_2_message);
             MOD_2_timer.Interval = 500;
+            MOD_2_timer.SynchronizingObject = this;
             MOD_2_timer.Enabled = false;
 
             MOD_3_timer = new System.Timers.Timer();
             MOD_3_timer.Elapsed += new ElapsedEventHandler(MOD_3_message);
             MOD_3_timer.Interval = 500;
+            MOD_3_timer.SynchronizingObject = this;
             MOD_3_timer.Enabled = false;
 
             MOD_X_timer = new System.Timers.Timer();
             MOD_X_timer.Elapsed += new ElapsedEventHandler(MOD_X_message);
             MOD_X_timer.Interval = 500;
+            MOD_X_timer.SynchronizingObject = this;
             MOD_X_timer.Enabled = false;
 
 
@@ -409,6 +416,7 @@ namespace BrireLio
             MOD_U_timer = new System.Timers.Timer();
             MOD_U_timer.Elapsed += new ElapsedEventHandler(MOD_U_message);
             MOD_U_timer.Interval = 500;
+            MOD_U_timer.SynchronizingObject = this;
             MOD_U_timer.Enabled = false;
 
 
@@ -425,6 +433,8 @@ namespace BrireLio
         /// </summary>
         private void MOD_0_message(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
             CellVolt0_0.Text = Convert.ToString(MyProtocol.CellVolt0[0]) + "mv";
             CellVolt0_1.Text = Convert.ToString(MyProtocol.CellVolt0[1]) + "mv";
             CellVolt0_2.Text = Convert.ToString(MyProtocol.CellVolt0[2]) + "mv";
@@ -778,6 +788,8 @@ namespace BrireLio
 
         private void MOD_1_message(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
             CellVolt1_0.Text = Convert.ToString(MyProtocol.CellVolt1[0]) + "mv";
             CellVolt1_1.Text = Convert.ToString(MyProtocol.CellVolt1[1]) + "mv";
             CellVolt1_2.Text = Convert.ToString(MyProtocol.CellVolt1[2]) + "mv";

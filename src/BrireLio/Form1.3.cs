@@ -17,6 +17,8 @@ namespace BrireLio
         /// </summary>
         private void MOD_2_message(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
             // Indexes 0 to 15 are read unconditionally. CellVolt2 must hold at least 16 entries,
             // or the handler throws before any alarm colour is updated. Values are shown as
             // received, with no scaling.
@@ -249,6 +251,8 @@ namespace BrireLio
         /// </summary>
         private void MOD_3_message(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
             // CellVolt3 needs at least 16 entries and Temp3 at least 4, or the handler throws
             // before it reaches the alarm colours.
             CellVolt3_0.Text = Convert.ToString(MyProtocol.CellVolt3[0]) + "mv";

@@ -17,6 +17,8 @@ namespace BrireLio
 	    /// </summary>
 	    private void MOD_X_message(Object sender, System.Timers.ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
 
             CellVoltX_0.Text = System.Convert.ToString(MyProtocol.CellVoltX[0]) + "mv";
             CellVoltX_1.Text = System.Convert.ToString(MyProtocol.CellVoltX[1]) + "mv";
@@ -343,6 +345,8 @@ namespace BrireLio
         /// </summary>
         private void MOD_U_message(Object sender, System.Timers.ElapsedEventArgs e)
         {
+            // A tick queued on the window's thread before the timer was stopped changes nothing.
+            if (!((System.Timers.Timer)sender).Enabled) return;
             // Unlike module X, module U also shows a module number taken from the received data.
             ModuleNo_U.Text = System.Convert.ToString(MyProtocol.Module_No_U);  
         

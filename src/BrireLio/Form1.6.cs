@@ -209,12 +209,12 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            // Opening with append set to true creates the file if it is missing. If the file is
-            // locked, this constructor throws outside the try block, so the catch below does not
-            // handle that failure.
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_1_data.csv", true, Encoding.Default);
+            // Opening with append set to true creates the file if it is missing. A file locked by
+            // another program makes the constructor throw inside the try, so the catch shows it.
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_1_data.csv", true, Encoding.Default);
                 // Length 0 means a new or empty file, so the header goes in once and appended rows
                 // never repeat it.
                 if (Mystreamwrite.BaseStream.Length == 0)
@@ -259,9 +259,9 @@ namespace BrireLio
             }
             finally
             {
-                // The writer is always closed, even after an error, so the next tick can open the
-                // file again.
-                Mystreamwrite.Close();
+                // The writer, once open, is always closed, even after an error, so the next tick
+                // can open the file again.
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
         /// <summary>
@@ -276,9 +276,10 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_2_data.csv", true, Encoding.Default);
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_2_data.csv", true, Encoding.Default);
                 if (Mystreamwrite.BaseStream.Length == 0)
                 {
                     i = 0;
@@ -315,7 +316,7 @@ namespace BrireLio
             }
             finally
             {
-                Mystreamwrite.Close();
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
         /// <summary>
@@ -330,9 +331,10 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_3_data.csv", true, Encoding.Default);
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_3_data.csv", true, Encoding.Default);
                 if (Mystreamwrite.BaseStream.Length == 0)
                 {
                     i = 0;
@@ -369,7 +371,7 @@ namespace BrireLio
             }
             finally
             {
-                Mystreamwrite.Close();
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
         /// <summary>
@@ -384,9 +386,10 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_4_data.csv", true, Encoding.Default);
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_4_data.csv", true, Encoding.Default);
                 if (Mystreamwrite.BaseStream.Length == 0)
                 {
                     i = 0;
@@ -423,7 +426,7 @@ namespace BrireLio
             }
             finally
             {
-                Mystreamwrite.Close();
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
 
@@ -439,9 +442,10 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_X_data.csv", true, Encoding.Default);
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_X_data.csv", true, Encoding.Default);
                 if (Mystreamwrite.BaseStream.Length == 0)
                 {
                     i = 0;
@@ -468,9 +472,9 @@ namespace BrireLio
                 {
                     str += MyProtocol.TempX[i]; str += ",";
                 }
-                // The last column comes from the ModuleNo text box as typed, not from the value
-                // accepted by Module_Sure_Click. It can differ from the module actually requested.
-                str += MyProtocol.SOCX + "," + MyProtocol.SOHX + "," + MyProtocol.VoltX + "," + MyProtocol.CurX + "," + MyProtocol.AveCellvalueX + "," + MyProtocol.MaxCellvalueX + "," + MyProtocol.MaxCellNoX + "," + MyProtocol.MinCellvalueX + "," + MyProtocol.MinCellNoX + "," + MyProtocol.MaxTempvalueX + "," + MyProtocol.MaxTempNoX + "," + MyProtocol.MinTempvalueX + "," + MyProtocol.MinTempNoX + "," + MyProtocol.DG_CG_CycleX + "," + MyProtocol.MaxDisCharge_CurX + "," + MyProtocol.MaxCharge_CurX + "," + MyProtocol.MOSTempX + "," + MyProtocol.BoardTempX + "," + MyProtocol.iACCChargKWHX + ", ," + MyProtocol.iShortX + "," + MyProtocol.FanJieProtect_FlagX + "," + MyProtocol.fBalancing_flagX + "," + MyProtocol.DisCharge_MOS_stateX + "," + MyProtocol.Charge_MOS_stateX + "," + MyProtocol.CurCtr_stateX + ","+ModuleNo.Text;
+                // The last column is the module number accepted by Module_Sure_Click, the module
+                // actually requested, not the ModuleNo text as typed.
+                str += MyProtocol.SOCX + "," + MyProtocol.SOHX + "," + MyProtocol.VoltX + "," + MyProtocol.CurX + "," + MyProtocol.AveCellvalueX + "," + MyProtocol.MaxCellvalueX + "," + MyProtocol.MaxCellNoX + "," + MyProtocol.MinCellvalueX + "," + MyProtocol.MinCellNoX + "," + MyProtocol.MaxTempvalueX + "," + MyProtocol.MaxTempNoX + "," + MyProtocol.MinTempvalueX + "," + MyProtocol.MinTempNoX + "," + MyProtocol.DG_CG_CycleX + "," + MyProtocol.MaxDisCharge_CurX + "," + MyProtocol.MaxCharge_CurX + "," + MyProtocol.MOSTempX + "," + MyProtocol.BoardTempX + "," + MyProtocol.iACCChargKWHX + ", ," + MyProtocol.iShortX + "," + MyProtocol.FanJieProtect_FlagX + "," + MyProtocol.fBalancing_flagX + "," + MyProtocol.DisCharge_MOS_stateX + "," + MyProtocol.Charge_MOS_stateX + "," + MyProtocol.CurCtr_stateX + ","+(MyProtocol.ModuleX_No >> 8);
                 Mystreamwrite.WriteLine(str);
             }
 
@@ -480,7 +484,7 @@ namespace BrireLio
             }
             finally
             {
-                Mystreamwrite.Close();
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
         /// <summary>
@@ -495,9 +499,10 @@ namespace BrireLio
             {
                 Directory.CreateDirectory(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D"));
             }
-            StreamWriter Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_Uart_data.csv", true, Encoding.Default);
+            StreamWriter Mystreamwrite = null;
             try
             {
+                Mystreamwrite = new StreamWriter(Environment.CurrentDirectory + "/report/" + DateTime.Now.ToString("D") + "/Module_Uart_data.csv", true, Encoding.Default);
                 if (Mystreamwrite.BaseStream.Length == 0)
                 {
                     i = 0;
@@ -534,7 +539,7 @@ namespace BrireLio
             }
             finally
             {
-                Mystreamwrite.Close();
+                if (Mystreamwrite != null) Mystreamwrite.Close();
             }
         }
 
@@ -672,14 +677,13 @@ namespace BrireLio
         }
 
         /// <summary>
-        /// Accepts module numbers 0 to 50 only. Convert.ToUInt32 throws on empty text, non-numeric
-        /// text or a negative number before the range check runs.
+        /// Accepts module numbers 0 to 50 only. Empty text, non-numeric text or a negative number
+        /// gets the same error message as a number above 50.
         /// </summary>
         private void Module_Sure_Click(object sender, EventArgs e)
         {
             uint value_temp;
-            value_temp = Convert.ToUInt32(ModuleNo.Text);
-            if(value_temp > 50)
+            if(!uint.TryParse(ModuleNo.Text, out value_temp) || value_temp > 50)
             {
                 MessageBox.Show("设定有误", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -67,7 +67,8 @@ namespace BrireLio
             }
             catch (Exception Ex)
             {
-                Message_seriaPort.DiscardInBuffer();
+                // A port closed while this ran has no buffer left to discard.
+                if (Message_seriaPort.IsOpen) Message_seriaPort.DiscardInBuffer();
                 MessageBox.Show(Ex.Message, "出错提示");
             }
         }

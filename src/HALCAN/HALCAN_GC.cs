@@ -72,14 +72,16 @@ namespace HALCAN
                     break;                              
             }
             
-            // Init must come before Start; if either fails, false is returned and the device stays
-            // open.
+            // Init must come before Start; if either fails, the device is closed again and false
+            // is returned.
             if (ECANDLL.InitCAN(1, 0, 0, ref init_config) != ECANStatus.STATUS_OK)
             {
+                ECANDLL.CloseDevice(1, 0);
                 return false;
             }
             if (ECANDLL.StartCAN(1, 0, 0) != ECANStatus.STATUS_OK)
             {
+                ECANDLL.CloseDevice(1, 0);
                 return false;
             }
 

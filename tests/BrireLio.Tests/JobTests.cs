@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,6 +74,22 @@ namespace BrireLio.Tests
                 can.CANSRCEnd();
             }
         }
+
+        [Fact]
+        public void EveryWaitingFrameIsReadInOnePass()
+        {
+            Ui.CanBus(Enumerable.Repeat("18F21111 01", 1000).ToArray());
+            var can = new CanSRClass();
+            Assert.True(can.CANSRStart(HALCAN.CANBaudRate.CanBDR250, 2000));
+            try
+            {
+                Assert.True(Ui.Pump(1500, () => can.RcvQueue.Count == 1000));
+            }
+            finally
+            {
+                can.CANSRCEnd();
+            }
+        }
     }
 
     public class ModulesJob : MainWindowTest
@@ -88,6 +105,8 @@ namespace BrireLio.Tests
                 string.Format("18F21{0}23 02 8A 01 02 80 02 64 5{0}", m),
                 string.Format("18F21{0}24 01 00 03 00 00 00 00 00", m),
             }).ToArray();
+            bool offTheWindowsThread = false;
+            Ui.Get<System.Timers.Timer>(Main, "MOD_0_timer").Elapsed += (s, e) => offTheWindowsThread |= Main.InvokeRequired;
             CanStart(frames);
             for (int n = 0; n < 4; n++)
             {
@@ -100,6 +119,7 @@ namespace BrireLio.Tests
                 Assert.Equal(Color.Red, Ui.Get<Button>(Main, "CellVoltH" + n).BackColor);
                 Assert.Equal(Color.Green, Ui.Get<Button>(Main, "DisCharge_MOS_state" + n).BackColor);
             }
+            Assert.False(offTheWindowsThread);
         }
     }
 
@@ -117,9 +137,11 @@ namespace BrireLio.Tests
         }
 
         [Fact]
-        public void NumberAbove50IsRefusedAndTheModuleStays()
+        public void NumberAbove50OrNoNumberIsRefusedAndTheModuleStays()
         {
             Ui.Get<TextBox>(Main, "ModuleNo").Text = "51";
+            Assert.Equal("设定有误", Ui.MessageBoxOf(() => Ui.Click(Main, "Module_Sure")));
+            Ui.Get<TextBox>(Main, "ModuleNo").Text = "";
             Assert.Equal("设定有误", Ui.MessageBoxOf(() => Ui.Click(Main, "Module_Sure")));
             Assert.Equal(0x100u, Main.MyProtocol.ModuleX_No);
         }
@@ -224,6 +246,9 @@ namespace BrireLio.Tests
                 Assert.StartsWith("DATE,Time,V0(mv),V1(mv),", lines[0]);
                 Assert.Contains(",3300,3301,3302,3303,", lines[1]);
                 Assert.False(File.Exists(Path.Combine(dir, "report", DateTime.Now.ToString("D"), "Module_2_data.csv")));
+
+                using (new FileStream(csv, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    Assert.Contains("IOException", Ui.MessageBoxOf(() => typeof(Form1).GetMethod("saveCsv0", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Main, null)));
             }
             finally
             {

@@ -51,6 +51,9 @@ namespace BrireLio.Tests
             Assert.Equal("Com START", Ui.Text(Main, "Com_start"));
             Assert.Equal("", Ui.Text(Main, "CellVoltU_1"));
             Assert.False(Ui.Get<Timer>(Main, "timer1S").Enabled);
+
+            // A receive event still running as the port closes shows the read's error only.
+            Assert.Equal("The port is closed.", Ui.MessageBoxOf(() => Ui.Call(Main, "Message_seriaPort_DataReceived")));
         }
 
         [Fact]

@@ -39,10 +39,13 @@ namespace BrireLio.Tests
             button.PerformClick();
         }
 
-        /// <summary>Calls a handler straight, for a button that its form keeps disabled.</summary>
+        /// <summary>
+        /// Calls a handler straight, for a button that its form keeps disabled or an event that
+        /// no user starts.
+        /// </summary>
         public static void Call(object owner, string handler)
         {
-            owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { null, EventArgs.Empty });
+            owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { null, null });
         }
 
         /// <summary>Pumps messages until the condition holds or the time is up.</summary>
