@@ -20,7 +20,7 @@ namespace BrireLio
                 {
                     break;
                 }
-                if (myLine.Substring(0, 1) != ":")
+                if (myLine.Length == 0 || myLine.Substring(0, 1) != ":")
                 {
                     continue;
                 }
@@ -29,15 +29,15 @@ namespace BrireLio
                 {
                     break;
                 }
-                // A byte count starting with '1' means 16 to 31 data bytes; shorter records are
-                // skipped.
-                if (myLine.Substring(1, 1) == "1")
+                // A byte count of 16 or more (first digit not '0') is a data record; a shorter
+                // record counts only when its type is 00 (data).
+                if (myLine.Substring(1, 1) != "0")
                 {//直接数据
                     // Length minus 11 drops the nine header characters and the two checksum
                     // characters, e.g. a 43-character line gives 32 hex digits.
                     strLoadData = strLoadData + myLine.Substring(9, myLine.Length - 11);
                 }
-                else if (myLine.Substring(1, 1) == "0" & myLine.Substring(3, 4) != "0000")//地址扩展基地址，高字节大于0000
+                else if (myLine.Substring(1, 1) == "0" & myLine.Substring(7, 2) == "00")//data record; address records are left out
                 {
                     strLoadData = strLoadData + myLine.Substring(9, myLine.Length - 11);
                 }
@@ -65,13 +65,18 @@ namespace BrireLio
             while (true)
             {
                 string myLine = myFile.ReadLine();
-                // Loops until a matching record appears; a file without one ends with ReadLine
-                // returning null.
-                if (myLine.Substring(0, 1) == ":" && myLine.Substring(1, 1) == "1")
+                // Loops until a matching record appears; a file without one gives null.
+                if (myLine == null)
+                {
+                    myFile.Close();
+                    return null;
+                }
+                if (myLine.Length > 0 && myLine.Substring(0, 1) == ":" && myLine.Substring(1, 1) != "0")
                 //说明该条记录包含直接数据，也就是我们所要提取的指令
                 {
                     // Returns the four hex digits of the record's load address.
                     string temp = myLine.Substring(3, 4);
+                    myFile.Close();
                     return temp;
                 }
             }

@@ -86,7 +86,7 @@ namespace BrireLio
             count.Text = "0 S";
             String[] Portname = System.IO.Ports.SerialPort.GetPortNames();
 
-            if (Portname == null)
+            if (Portname == null || Portname.Length == 0)
             {
                 MessageBox.Show("No serial port available！", "Error");
             }
@@ -143,6 +143,8 @@ namespace BrireLio
             }
             else
             {
+                // Closing the port during a download cancels it first, as the Loading button does.
+                if (Down_Load.Text == "Loading") Down_Load_Click(sender, e);
                 timer1.Enabled = false;
                 step = 1;
                 serialPort1.Close();//关闭串口
@@ -165,18 +167,22 @@ namespace BrireLio
             file.FilterIndex = 1;//显示可用
             if (file.ShowDialog() == DialogResult.OK)
             {
-                if (Path.GetExtension(file.FileName) == ".bin")
+                // The extension is matched in any case, as the filter matches it.
+                if (Path.GetExtension(file.FileName).ToLowerInvariant() == ".bin")
                     source = File.ReadAllBytes(file.FileName);
-                else if (Path.GetExtension(file.FileName) == ".hex")
+                else if (Path.GetExtension(file.FileName).ToLowerInvariant() == ".hex")
                     source = hexToBin.getHex(file.FileName);
-                // Block count sent to the device. A 1000-byte file gives 1000 / 512 + 1 = 2
-                // blocks.
-                databox_num = source.Length / 512 + 1;
+                // Block count sent to the device. A 1000-byte file gives (1000 + 511) / 512 = 2
+                // blocks, and a 1024-byte file exactly 2.
+                databox_num = (source.Length + 511) / 512;
                 loaderBar.Maximum = databox_num;
                 All_stepnum = 5;
             }
             else
+            {
+                file.Dispose();
                 return;
+            }
             loader_notes.AppendText("File Name->" + Path.GetFileName(file.FileName) + "\r\n");
             loader_notes.AppendText("File Size：" + source.Length.ToString() + "Byte\r\n");
             loader_notes.AppendText("Data Bag ：" + databox_num.ToString() + "个\r\n");
@@ -214,9 +220,15 @@ namespace BrireLio
                         break;
                     default:
                         MessageBox.Show("File type Err! ", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        break;
+                        return;
                 }
                 if (filetype > 4 || filetype < 1) return;
+                // A parameter file goes out as one block, so it must fit in the 512-byte payload.
+                if (filetype != 1 && source.Length > 512)
+                {
+                    MessageBox.Show("File size Err! ", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 Down_Load.Text = "Loading";
                 #region 更新Ui界面
                 step = 1;
@@ -232,6 +244,9 @@ namespace BrireLio
                 timer1.Enabled = false;
                 step = 1;
                 databox_No = 1;
+                step_flag = 0;
+                load_success = 0;
+                loaderBar.Value = 0;
                 count.Text = "0 S";
                 process_timer = 0;
                 timer1S.Enabled = false;
@@ -319,8 +334,8 @@ namespace BrireLio
                     }
                     else//48100
                     {
-                        // Parameter file types send the whole file as the payload of one block, so
-                        // the file must be at most 512 bytes.
+                        // Parameter file types send the whole file as the payload of one block;
+                        // Down_Load_Click refuses one over 512 bytes.
                         for (i = 0; i < source.Length; i++)
                         {
                             loader_snd[4 + i] = (byte)source[i];//0-511
@@ -392,6 +407,15 @@ namespace BrireLio
         /// </summary>
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // The reply is handled on the window's thread, like Timer1_Tick, so the controls and
+            // the block number are only changed there. A call queued before the port closed ends
+            // here.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen) return;
             try
             {
                 byte[] data_tmp = new byte[serialPort1.BytesToRead];

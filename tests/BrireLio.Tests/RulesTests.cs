@@ -150,6 +150,23 @@ namespace BrireLio.Tests
             string hex = Path.GetTempFileName();
             File.WriteAllLines(hex, new[] { ":020000040800F2", ":0400100010111213A6", ":10002000202122232425262728292A2B2C2D2E2F78" });
             Assert.Equal("0020", new HexToBin().getAddress(hex));
+
+            File.WriteAllLines(hex, new[] { ":020000040800F2", ":00000001FF" });
+            Assert.Null(new HexToBin().getAddress(hex));
+        }
+
+        [Fact]
+        public void GetHexTakesEveryDataRecordAndNoAddressRecord()
+        {
+            string hex = Path.GetTempFileName();
+            File.WriteAllLines(hex, new[]
+            {
+                ":020000040800F2",
+                ":0400000000010203F6",
+                ":200004000405060708090A0B0C0D0E0F101112131415161718191A1B1C1D1E1F202122236C",
+                ":00000001FF",
+            });
+            Assert.Equal(Enumerable.Range(0, 36).Select(i => (byte)i), new HexToBin().getHex(hex));
         }
     }
 

@@ -102,9 +102,9 @@ namespace BrireLio.Tests
             Ui.ChooseFile(() => Ui.Click(boot, "openfile"), path);
         }
 
-        static string BinFile(int length)
+        static string BinFile(int length, string extension = ".bin")
         {
-            string path = Path.ChangeExtension(Path.GetTempFileName(), ".bin");
+            string path = Path.ChangeExtension(Path.GetTempFileName(), extension);
             File.WriteAllBytes(path, Enumerable.Range(0, length).Select(i => (byte)(i * 7)).ToArray());
             return path;
         }
@@ -181,7 +181,8 @@ namespace BrireLio.Tests
         [Fact]
         public void FailedResultIsLoggedAndTheDownloadCanBeRetried()
         {
-            OpenComAndFile(BinFile(100));
+            OpenComAndFile(BinFile(100, ".BIN"));
+            Assert.Contains("File Size：100Byte", Notes);
             Ui.Get<ComboBox>(boot, "filetypeBox").SelectedIndex = 1;
             Ui.Click(boot, "Down_Load");
             Device("Rc.NGD");
@@ -220,6 +221,11 @@ namespace BrireLio.Tests
 
             OpenComAndFile(BinFile(10));
             Assert.Equal("File type Err! ", Ui.MessageBoxOf(() => Ui.Click(boot, "Down_Load")));
+            Assert.Equal("DownLoad", Ui.Text(boot, "Down_Load"));
+
+            Ui.ChooseFile(() => Ui.Click(boot, "openfile"), BinFile(513));
+            Ui.Get<ComboBox>(boot, "filetypeBox").SelectedIndex = 1;
+            Assert.Equal("File size Err! ", Ui.MessageBoxOf(() => Ui.Click(boot, "Down_Load")));
             Assert.Equal("DownLoad", Ui.Text(boot, "Down_Load"));
 
             Ui.Click(boot, "OpenCom");
