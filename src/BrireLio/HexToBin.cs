@@ -37,7 +37,7 @@ namespace BrireLio
                     // characters, e.g. a 43-character line gives 32 hex digits.
                     strLoadData = strLoadData + myLine.Substring(9, myLine.Length - 11);
                 }
-                else if (myLine.Substring(1, 1) == "0" & myLine.Substring(7, 2) == "00")//data record; address records are left out
+                else if (myLine.Substring(7, 2) == "00")//data record; address records are left out
                 {
                     strLoadData = strLoadData + myLine.Substring(9, myLine.Length - 11);
                 }
