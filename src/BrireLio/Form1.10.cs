@@ -9,11 +9,11 @@ namespace BrireLio
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        #region InitializeComponentPart7
+        #region InitializeModuleUTabAndProtocolPanel
         /// <summary>
         /// Every control field must already be constructed before this runs, or it throws.
         /// </summary>
-        private void InitializeComponentPart7() { 
+        private void InitializeModuleUTabAndProtocolPanel() { 
             label374.Size = new System.Drawing.Size(39, 15);
             label374.TabIndex = 77;
             label374.Text = "SOC:";

@@ -2,7 +2,7 @@ namespace BrireLio
 {
     public partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeModule3And4Tabs()
         {
             this.MinTempNo2.TabIndex = 68;
             this.label127.AutoSize = true;

@@ -4,7 +4,7 @@ namespace BrireLio
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeModule4AndXTabs()
         {
             //
             // label192

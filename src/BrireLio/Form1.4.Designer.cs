@@ -6,7 +6,7 @@ namespace BrireLio
 {
     public partial class Form1 : Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeModuleXAndUTabs()
         {
             label334.TabIndex = 29;
             label334.Text = "CellVolt_4:";

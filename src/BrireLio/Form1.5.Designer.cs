@@ -2,7 +2,7 @@ namespace BrireLio
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart8()
+        private void InitializeProtocolPanelAndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.LUX.Controls.Add((System.Windows.Forms.Control)this.LUX_370_byte1);

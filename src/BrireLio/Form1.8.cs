@@ -9,7 +9,8 @@ namespace BrireLio
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Creates every control and suspends layout before the Part methods configure them.
+        /// Creates every control and suspends layout before the methods called at its end lay them
+        /// out, tab by tab.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1172,13 +1173,13 @@ namespace BrireLio
             this.Module.Size = new System.Drawing.Size(891, 730);
             this.Module.TabIndex = 26;
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
+            InitializeModule1And2Tabs();
+            InitializeModule2And3Tabs();
+            InitializeModule3And4Tabs();
+            InitializeModule4AndXTabs();
+            InitializeModuleXAndUTabs();
+            InitializeModuleUTabAndProtocolPanel();
+            InitializeProtocolPanelAndWindow();
         }
     }
 }

@@ -10,7 +10,7 @@ namespace BrireLio
         /// <summary>
         /// Lays out module panels; Module_3's controls mostly carry suffix 2, not 3.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeModule2And3Tabs()
         {
 			// 
             // groupBox14

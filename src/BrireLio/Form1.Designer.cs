@@ -7,7 +7,7 @@ namespace BrireLio
     public partial class Form1 : System.Windows.Forms.Form
     {
               
-        void InitializeComponentPart2()
+        void InitializeModule1And2Tabs()
         {
             Module_1.Controls.Add(this.groupBox1);
             this.Module_1.Location = new System.Drawing.Point(4, 25);
