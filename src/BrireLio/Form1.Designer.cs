@@ -1,1643 +1,1185 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
+using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
+using System.Drawing;
+
 namespace BrireLio
 {
-    public partial class Form1 : System.Windows.Forms.Form
+    public partial class Form1 : Form
     {
-              
-        void InitializeModule1And2Tabs()
+        /// <summary>
+        /// Creates every control and suspends layout before the methods called at its end lay them
+        /// out, tab by tab.
+        /// </summary>
+        private void InitializeComponent()
         {
-            Module_1.Controls.Add(this.groupBox1);
-            this.Module_1.Location = new System.Drawing.Point(4, 25);
-            this.Module_1.Name = "Module_1";
-            this.Module_1.Padding = new System.Windows.Forms.Padding(3);
-            this.Module_1.Size = new System.Drawing.Size(883, 701);
-            this.Module_1.TabIndex = 0;
-            this.Module_1.Text = "Module_1 message";
-            this.Module_1.UseVisualStyleBackColor = true;
-            // 
-            // groupBox1
-            // 
-            this.groupBox1.Controls.Add(this.Data_Auto_Sav0);
-            this.groupBox1.Controls.Add(this.groupBox21);
-            this.groupBox1.Controls.Add(this.VoltTemp_Sflag1);
-            this.groupBox1.Controls.Add(this.com_state0);
-            this.groupBox1.Controls.Add(this.groupBox17);
-            this.groupBox1.Controls.Add(this.groupBox13);
-            this.groupBox1.Controls.Add(this.groupBox3);
-            this.groupBox1.Controls.Add(this.groupBox2);
-            this.groupBox1.Location = new System.Drawing.Point(29, 6);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(839, 680);
-            this.groupBox1.TabIndex = 25;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Module_1 message";
-            // 
-            // Data_Auto_Sav0
-            // 
-            this.Data_Auto_Sav0.AutoSize = true;
-            this.Data_Auto_Sav0.Location = new System.Drawing.Point(678, 24);
-            this.Data_Auto_Sav0.Name = "Data_Auto_Sav0";
-            this.Data_Auto_Sav0.Size = new System.Drawing.Size(133, 19);
-            this.Data_Auto_Sav0.TabIndex = 200;
-            this.Data_Auto_Sav0.Text = "Data_Auto_Sav";
-            this.Data_Auto_Sav0.UseVisualStyleBackColor = true;
-            // 
-            // groupBox21
-            // 
-            this.groupBox21.Controls.Add(this.Balancing_State0);
-            this.groupBox21.Location = new System.Drawing.Point(685, 445);
-            this.groupBox21.Name = "groupBox21";
-            this.groupBox21.Size = new System.Drawing.Size(148, 60);
-            this.groupBox21.TabIndex = 110;
-            this.groupBox21.TabStop = false;
-            this.groupBox21.Text = "Balancing_State";
-            // 
-            // Balancing_State0
-            // 
-            this.Balancing_State0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Balancing_State0.Location = new System.Drawing.Point(28, 24);
-            this.Balancing_State0.Name = "Balancing_State0";
-            this.Balancing_State0.ReadOnly = true;
-            this.Balancing_State0.Size = new System.Drawing.Size(91, 25);
-            this.Balancing_State0.TabIndex = 108;
-            // 
-            // VoltTemp_Sflag1
-            // 
-            this.VoltTemp_Sflag1.AutoSize = true;
-            this.VoltTemp_Sflag1.Location = new System.Drawing.Point(511, 24);
-            this.VoltTemp_Sflag1.Name = "VoltTemp_Sflag1";
-            this.VoltTemp_Sflag1.Size = new System.Drawing.Size(149, 19);
-            this.VoltTemp_Sflag1.TabIndex = 199;
-            this.VoltTemp_Sflag1.Text = "VoltTemp_Sflag1";
-            this.VoltTemp_Sflag1.UseVisualStyleBackColor = true;
-            this.VoltTemp_Sflag1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
-            // 
-            // com_state0
-            // 
-            this.com_state0.AutoSize = true;
-            this.com_state0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.com_state0.ForeColor = System.Drawing.Color.Red;
-            this.com_state0.Location = new System.Drawing.Point(365, 21);
-            this.com_state0.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.com_state0.Name = "com_state0";
-            this.com_state0.Size = new System.Drawing.Size(0, 15);
-            this.com_state0.TabIndex = 195;
-            // 
-            // groupBox17
-            // 
-            this.groupBox17.Controls.Add(this.Char_Dischar_state0);
-            this.groupBox17.Location = new System.Drawing.Point(512, 445);
-            this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(167, 60);
-            this.groupBox17.TabIndex = 109;
-            this.groupBox17.TabStop = false;
-            this.groupBox17.Text = "Char/Dischar_State";
-            // 
-            // Char_Dischar_state0
-            // 
-            this.Char_Dischar_state0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Char_Dischar_state0.Location = new System.Drawing.Point(28, 24);
-            this.Char_Dischar_state0.Name = "Char_Dischar_state0";
-            this.Char_Dischar_state0.ReadOnly = true;
-            this.Char_Dischar_state0.Size = new System.Drawing.Size(106, 25);
-            this.Char_Dischar_state0.TabIndex = 108;
-            // 
-            // groupBox13
-            // 
-            this.groupBox13.Controls.Add(this.iACCChargKWH0);
-            this.groupBox13.Controls.Add(this.label289);
-            this.groupBox13.Controls.Add(this.Temp0_3);
-            this.groupBox13.Controls.Add(this.label285);
-            this.groupBox13.Controls.Add(this.CellVolt0_15);
-            this.groupBox13.Controls.Add(this.label281);
-            this.groupBox13.Controls.Add(this.Cycle0);
-            this.groupBox13.Controls.Add(this.label249);
-            this.groupBox13.Controls.Add(this.BoardTemp0);
-            this.groupBox13.Controls.Add(this.label49);
-            this.groupBox13.Controls.Add(this.MOSTemp0);
-            this.groupBox13.Controls.Add(this.label50);
-            this.groupBox13.Controls.Add(this.MaxCharge_Cur0);
-            this.groupBox13.Controls.Add(this.label36);
-            this.groupBox13.Controls.Add(this.MaxDisCharge_Cur0);
-            this.groupBox13.Controls.Add(this.label37);
-            this.groupBox13.Controls.Add(this.SOH0);
-            this.groupBox13.Controls.Add(this.label34);
-            this.groupBox13.Controls.Add(this.SOC0);
-            this.groupBox13.Controls.Add(this.label35);
-            this.groupBox13.Controls.Add(this.MinTempNo0);
-            this.groupBox13.Controls.Add(this.label30);
-            this.groupBox13.Controls.Add(this.MinCellNo0);
-            this.groupBox13.Controls.Add(this.MinTemp0);
-            this.groupBox13.Controls.Add(this.label29);
-            this.groupBox13.Controls.Add(this.label31);
-            this.groupBox13.Controls.Add(this.MinCellVolt0);
-            this.groupBox13.Controls.Add(this.MaxTempNo0);
-            this.groupBox13.Controls.Add(this.label28);
-            this.groupBox13.Controls.Add(this.label32);
-            this.groupBox13.Controls.Add(this.MaxCellNo0);
-            this.groupBox13.Controls.Add(this.MaxTemp0);
-            this.groupBox13.Controls.Add(this.label27);
-            this.groupBox13.Controls.Add(this.label33);
-            this.groupBox13.Controls.Add(this.MaxCellVolt0);
-            this.groupBox13.Controls.Add(this.label26);
-            this.groupBox13.Controls.Add(this.AveCellVolt0);
-            this.groupBox13.Controls.Add(this.label25);
-            this.groupBox13.Controls.Add(this.Cur0);
-            this.groupBox13.Controls.Add(this.label24);
-            this.groupBox13.Controls.Add(this.Volt0);
-            this.groupBox13.Controls.Add(this.label23);
-            this.groupBox13.Controls.Add(this.Temp0_2);
-            this.groupBox13.Controls.Add(this.label21);
-            this.groupBox13.Controls.Add(this.Temp0_1);
-            this.groupBox13.Controls.Add(this.label20);
-            this.groupBox13.Controls.Add(this.Temp0_0);
-            this.groupBox13.Controls.Add(this.label19);
-            this.groupBox13.Controls.Add(this.CellVolt0_14);
-            this.groupBox13.Controls.Add(this.label12);
-            this.groupBox13.Controls.Add(this.CellVolt0_13);
-            this.groupBox13.Controls.Add(this.label13);
-            this.groupBox13.Controls.Add(this.CellVolt0_12);
-            this.groupBox13.Controls.Add(this.label14);
-            this.groupBox13.Controls.Add(this.CellVolt0_11);
-            this.groupBox13.Controls.Add(this.label15);
-            this.groupBox13.Controls.Add(this.CellVolt0_10);
-            this.groupBox13.Controls.Add(this.label16);
-            this.groupBox13.Controls.Add(this.CellVolt0_9);
-            this.groupBox13.Controls.Add(this.label17);
-            this.groupBox13.Controls.Add(this.CellVolt0_8);
-            this.groupBox13.Controls.Add(this.label18);
-            this.groupBox13.Controls.Add(this.CellVolt0_7);
-            this.groupBox13.Controls.Add(this.label7);
-            this.groupBox13.Controls.Add(this.CellVolt0_6);
-            this.groupBox13.Controls.Add(this.label8);
-            this.groupBox13.Controls.Add(this.CellVolt0_5);
-            this.groupBox13.Controls.Add(this.label9);
-            this.groupBox13.Controls.Add(this.CellVolt0_4);
-            this.groupBox13.Controls.Add(this.label10);
-            this.groupBox13.Controls.Add(this.CellVolt0_3);
-            this.groupBox13.Controls.Add(this.label6);
-            this.groupBox13.Controls.Add(this.CellVolt0_2);
-            this.groupBox13.Controls.Add(this.label5);
-            this.groupBox13.Controls.Add(this.CellVolt0_1);
-            this.groupBox13.Controls.Add(this.label4);
-            this.groupBox13.Controls.Add(this.CellVolt0_0);
-            this.groupBox13.Controls.Add(this.label2);
-            this.groupBox13.Location = new System.Drawing.Point(21, 23);
-            this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(471, 647);
-            this.groupBox13.TabIndex = 107;
-            this.groupBox13.TabStop = false;
-            this.groupBox13.Text = "Base message";
-            // 
-            // iACCChargKWH0
-            // 
-            this.iACCChargKWH0.Location = new System.Drawing.Point(368, 613);
-            this.iACCChargKWH0.Name = "iACCChargKWH0";
-            this.iACCChargKWH0.ReadOnly = true;
-            this.iACCChargKWH0.Size = new System.Drawing.Size(86, 25);
-            this.iACCChargKWH0.TabIndex = 94;
-            // 
-            // label289
-            // 
-            this.label289.AutoSize = true;
-            this.label289.Location = new System.Drawing.Point(246, 616);
-            this.label289.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label289.Name = "label289";
-            this.label289.Size = new System.Drawing.Size(111, 15);
-            this.label289.TabIndex = 95;
-            this.label289.Text = "iACCChargKWH:";
-            // 
-            // Temp0_3
-            // 
-            this.Temp0_3.Location = new System.Drawing.Point(106, 613);
-            this.Temp0_3.Name = "Temp0_3";
-            this.Temp0_3.ReadOnly = true;
-            this.Temp0_3.Size = new System.Drawing.Size(87, 25);
-            this.Temp0_3.TabIndex = 92;
-            // 
-            // label285
-            // 
-            this.label285.AutoSize = true;
-            this.label285.Location = new System.Drawing.Point(4, 616);
-            this.label285.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label285.Name = "label285";
-            this.label285.Size = new System.Drawing.Size(95, 15);
-            this.label285.TabIndex = 93;
-            this.label285.Text = "CellTemp_4:";
-            // 
-            // CellVolt0_15
-            // 
-            this.CellVolt0_15.Location = new System.Drawing.Point(106, 490);
-            this.CellVolt0_15.Name = "CellVolt0_15";
-            this.CellVolt0_15.ReadOnly = true;
-            this.CellVolt0_15.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_15.TabIndex = 90;
-            // 
-            // label281
-            // 
-            this.label281.AutoSize = true;
-            this.label281.Location = new System.Drawing.Point(4, 491);
-            this.label281.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label281.Name = "label281";
-            this.label281.Size = new System.Drawing.Size(103, 15);
-            this.label281.TabIndex = 91;
-            this.label281.Text = "CellVolt_16:";
-            // 
-            // Cycle0
-            // 
-            this.Cycle0.Location = new System.Drawing.Point(368, 428);
-            this.Cycle0.Name = "Cycle0";
-            this.Cycle0.ReadOnly = true;
-            this.Cycle0.Size = new System.Drawing.Size(86, 25);
-            this.Cycle0.TabIndex = 88;
-            // 
-            // label249
-            // 
-            this.label249.AutoSize = true;
-            this.label249.Location = new System.Drawing.Point(266, 431);
-            this.label249.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label249.Name = "label249";
-            this.label249.Size = new System.Drawing.Size(87, 15);
-            this.label249.TabIndex = 89;
-            this.label249.Text = "CDG_Cycle:";
-            // 
-            // BoardTemp0
-            // 
-            this.BoardTemp0.Location = new System.Drawing.Point(368, 568);
-            this.BoardTemp0.Name = "BoardTemp0";
-            this.BoardTemp0.ReadOnly = true;
-            this.BoardTemp0.Size = new System.Drawing.Size(86, 25);
-            this.BoardTemp0.TabIndex = 86;
-            // 
-            // label49
-            // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(266, 572);
-            this.label49.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(87, 15);
-            this.label49.TabIndex = 87;
-            this.label49.Text = "BoardTemp:";
-            // 
-            // MOSTemp0
-            // 
-            this.MOSTemp0.Location = new System.Drawing.Point(368, 537);
-            this.MOSTemp0.Name = "MOSTemp0";
-            this.MOSTemp0.ReadOnly = true;
-            this.MOSTemp0.Size = new System.Drawing.Size(86, 25);
-            this.MOSTemp0.TabIndex = 84;
-            // 
-            // label50
-            // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(266, 541);
-            this.label50.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(71, 15);
-            this.label50.TabIndex = 85;
-            this.label50.Text = "MOSTemp:";
-            // 
-            // MaxCharge_Cur0
-            // 
-            this.MaxCharge_Cur0.Location = new System.Drawing.Point(368, 507);
-            this.MaxCharge_Cur0.Name = "MaxCharge_Cur0";
-            this.MaxCharge_Cur0.ReadOnly = true;
-            this.MaxCharge_Cur0.Size = new System.Drawing.Size(86, 25);
-            this.MaxCharge_Cur0.TabIndex = 82;
-            // 
-            // label36
-            // 
-            this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(246, 510);
-            this.label36.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(103, 15);
-            this.label36.TabIndex = 83;
-            this.label36.Text = "MaxChar_Cur:";
-            // 
-            // MaxDisCharge_Cur0
-            // 
-            this.MaxDisCharge_Cur0.Location = new System.Drawing.Point(368, 476);
-            this.MaxDisCharge_Cur0.Name = "MaxDisCharge_Cur0";
-            this.MaxDisCharge_Cur0.ReadOnly = true;
-            this.MaxDisCharge_Cur0.Size = new System.Drawing.Size(86, 25);
-            this.MaxDisCharge_Cur0.TabIndex = 80;
-            // 
-            // label37
-            // 
-            this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(246, 479);
-            this.label37.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(127, 15);
-            this.label37.TabIndex = 81;
-            this.label37.Text = "MaxDisChar_Cur:";
-            // 
-            // SOH0
-            // 
-            this.SOH0.Location = new System.Drawing.Point(368, 54);
-            this.SOH0.Name = "SOH0";
-            this.SOH0.ReadOnly = true;
-            this.SOH0.Size = new System.Drawing.Size(86, 25);
-            this.SOH0.TabIndex = 78;
-            // 
-            // label34
-            // 
-            this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(266, 56);
-            this.label34.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(39, 15);
-            this.label34.TabIndex = 79;
-            this.label34.Text = "SOH:";
-            // 
-            // SOC0
-            // 
-            this.SOC0.Location = new System.Drawing.Point(368, 22);
-            this.SOC0.Name = "SOC0";
-            this.SOC0.ReadOnly = true;
-            this.SOC0.Size = new System.Drawing.Size(86, 25);
-            this.SOC0.TabIndex = 76;
-            // 
-            // label35
-            // 
-            this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(266, 28);
-            this.label35.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(39, 15);
-            this.label35.TabIndex = 77;
-            this.label35.Text = "SOC:";
-            // 
-            // MinTempNo0
-            // 
-            this.MinTempNo0.Location = new System.Drawing.Point(368, 396);
-            this.MinTempNo0.Name = "MinTempNo0";
-            this.MinTempNo0.ReadOnly = true;
-            this.MinTempNo0.Size = new System.Drawing.Size(86, 25);
-            this.MinTempNo0.TabIndex = 68;
-            // 
-            // label30
-            // 
-            this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(266, 399);
-            this.label30.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(87, 15);
-            this.label30.TabIndex = 71;
-            this.label30.Text = "MinTempNo:";
-            // 
-            // MinCellNo0
-            // 
-            this.MinCellNo0.Location = new System.Drawing.Point(368, 273);
-            this.MinCellNo0.Name = "MinCellNo0";
-            this.MinCellNo0.ReadOnly = true;
-            this.MinCellNo0.Size = new System.Drawing.Size(86, 25);
-            this.MinCellNo0.TabIndex = 64;
-            // 
-            // MinTemp0
-            // 
-            this.MinTemp0.Location = new System.Drawing.Point(368, 365);
-            this.MinTemp0.Name = "MinTemp0";
-            this.MinTemp0.ReadOnly = true;
-            this.MinTemp0.Size = new System.Drawing.Size(86, 25);
-            this.MinTemp0.TabIndex = 69;
-            // 
-            // label29
-            // 
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(266, 276);
-            this.label29.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(87, 15);
-            this.label29.TabIndex = 65;
-            this.label29.Text = "MinCellNo:";
-            // 
-            // label31
-            // 
-            this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(266, 368);
-            this.label31.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(71, 15);
-            this.label31.TabIndex = 72;
-            this.label31.Text = "MinTemp:";
-            // 
-            // MinCellVolt0
-            // 
-            this.MinCellVolt0.Location = new System.Drawing.Point(368, 242);
-            this.MinCellVolt0.Name = "MinCellVolt0";
-            this.MinCellVolt0.ReadOnly = true;
-            this.MinCellVolt0.Size = new System.Drawing.Size(86, 25);
-            this.MinCellVolt0.TabIndex = 64;
-            // 
-            // MaxTempNo0
-            // 
-            this.MaxTempNo0.Location = new System.Drawing.Point(368, 334);
-            this.MaxTempNo0.Name = "MaxTempNo0";
-            this.MaxTempNo0.ReadOnly = true;
-            this.MaxTempNo0.Size = new System.Drawing.Size(86, 25);
-            this.MaxTempNo0.TabIndex = 70;
-            // 
-            // label28
-            // 
-            this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(266, 245);
-            this.label28.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(103, 15);
-            this.label28.TabIndex = 65;
-            this.label28.Text = "MinCellVolt:";
-            // 
-            // label32
-            // 
-            this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(266, 337);
-            this.label32.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(87, 15);
-            this.label32.TabIndex = 73;
-            this.label32.Text = "MaxTempNo:";
-            // 
-            // MaxCellNo0
-            // 
-            this.MaxCellNo0.Location = new System.Drawing.Point(368, 211);
-            this.MaxCellNo0.Name = "MaxCellNo0";
-            this.MaxCellNo0.ReadOnly = true;
-            this.MaxCellNo0.Size = new System.Drawing.Size(86, 25);
-            this.MaxCellNo0.TabIndex = 64;
-            // 
-            // MaxTemp0
-            // 
-            this.MaxTemp0.Location = new System.Drawing.Point(368, 303);
-            this.MaxTemp0.Name = "MaxTemp0";
-            this.MaxTemp0.ReadOnly = true;
-            this.MaxTemp0.Size = new System.Drawing.Size(86, 25);
-            this.MaxTemp0.TabIndex = 74;
-            // 
-            // label27
-            // 
-            this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(266, 214);
-            this.label27.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(87, 15);
-            this.label27.TabIndex = 65;
-            this.label27.Text = "MaxCellNo:";
-            // 
-            // label33
-            // 
-            this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(266, 306);
-            this.label33.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(71, 15);
-            this.label33.TabIndex = 75;
-            this.label33.Text = "MaxTemp:";
-            // 
-            // MaxCellVolt0
-            // 
-            this.MaxCellVolt0.Location = new System.Drawing.Point(368, 180);
-            this.MaxCellVolt0.Name = "MaxCellVolt0";
-            this.MaxCellVolt0.ReadOnly = true;
-            this.MaxCellVolt0.Size = new System.Drawing.Size(86, 25);
-            this.MaxCellVolt0.TabIndex = 66;
-            // 
-            // label26
-            // 
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(266, 183);
-            this.label26.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(103, 15);
-            this.label26.TabIndex = 67;
-            this.label26.Text = "MaxCellVolt:";
-            // 
-            // AveCellVolt0
-            // 
-            this.AveCellVolt0.Location = new System.Drawing.Point(368, 149);
-            this.AveCellVolt0.Name = "AveCellVolt0";
-            this.AveCellVolt0.ReadOnly = true;
-            this.AveCellVolt0.Size = new System.Drawing.Size(86, 25);
-            this.AveCellVolt0.TabIndex = 62;
-            // 
-            // label25
-            // 
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(266, 152);
-            this.label25.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(103, 15);
-            this.label25.TabIndex = 63;
-            this.label25.Text = "AveCellVolt:";
-            // 
-            // Cur0
-            // 
-            this.Cur0.Location = new System.Drawing.Point(368, 118);
-            this.Cur0.Name = "Cur0";
-            this.Cur0.ReadOnly = true;
-            this.Cur0.Size = new System.Drawing.Size(86, 25);
-            this.Cur0.TabIndex = 64;
-            // 
-            // label24
-            // 
-            this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(266, 121);
-            this.label24.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(39, 15);
-            this.label24.TabIndex = 65;
-            this.label24.Text = "Cur:";
-            // 
-            // Volt0
-            // 
-            this.Volt0.Location = new System.Drawing.Point(368, 86);
-            this.Volt0.Name = "Volt0";
-            this.Volt0.ReadOnly = true;
-            this.Volt0.Size = new System.Drawing.Size(86, 25);
-            this.Volt0.TabIndex = 62;
-            // 
-            // label23
-            // 
-            this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(266, 90);
-            this.label23.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(47, 15);
-            this.label23.TabIndex = 63;
-            this.label23.Text = "Volt:";
-            // 
-            // Temp0_2
-            // 
-            this.Temp0_2.Location = new System.Drawing.Point(106, 582);
-            this.Temp0_2.Name = "Temp0_2";
-            this.Temp0_2.ReadOnly = true;
-            this.Temp0_2.Size = new System.Drawing.Size(87, 25);
-            this.Temp0_2.TabIndex = 58;
-            // 
-            // label21
-            // 
-            this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(4, 585);
-            this.label21.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(95, 15);
-            this.label21.TabIndex = 59;
-            this.label21.Text = "CellTemp_3:";
-            // 
-            // Temp0_1
-            // 
-            this.Temp0_1.Location = new System.Drawing.Point(106, 551);
-            this.Temp0_1.Name = "Temp0_1";
-            this.Temp0_1.ReadOnly = true;
-            this.Temp0_1.Size = new System.Drawing.Size(87, 25);
-            this.Temp0_1.TabIndex = 56;
-            // 
-            // label20
-            // 
-            this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(4, 554);
-            this.label20.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(95, 15);
-            this.label20.TabIndex = 57;
-            this.label20.Text = "CellTemp_2:";
-            // 
-            // Temp0_0
-            // 
-            this.Temp0_0.Location = new System.Drawing.Point(106, 520);
-            this.Temp0_0.Name = "Temp0_0";
-            this.Temp0_0.ReadOnly = true;
-            this.Temp0_0.Size = new System.Drawing.Size(87, 25);
-            this.Temp0_0.TabIndex = 54;
-            this.Temp0_0.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
-            // 
-            // label19
-            // 
-            this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(4, 523);
-            this.label19.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(95, 15);
-            this.label19.TabIndex = 55;
-            this.label19.Text = "CellTemp_1:";
-            this.label19.Click += new System.EventHandler(this.label19_Click);
-            // 
-            // CellVolt0_14
-            // 
-            this.CellVolt0_14.Location = new System.Drawing.Point(106, 459);
-            this.CellVolt0_14.Name = "CellVolt0_14";
-            this.CellVolt0_14.ReadOnly = true;
-            this.CellVolt0_14.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_14.TabIndex = 49;
-            // 
-            // label12
-            // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(4, 462);
-            this.label12.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(103, 15);
-            this.label12.TabIndex = 51;
-            this.label12.Text = "CellVolt_15:";
-            // 
-            // CellVolt0_13
-            // 
-            this.CellVolt0_13.Location = new System.Drawing.Point(106, 428);
-            this.CellVolt0_13.Name = "CellVolt0_13";
-            this.CellVolt0_13.ReadOnly = true;
-            this.CellVolt0_13.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_13.TabIndex = 48;
-            // 
-            // label13
-            // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(4, 431);
-            this.label13.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(103, 15);
-            this.label13.TabIndex = 50;
-            this.label13.Text = "CellVolt_14:";
-            // 
-            // CellVolt0_12
-            // 
-            this.CellVolt0_12.Location = new System.Drawing.Point(106, 397);
-            this.CellVolt0_12.Name = "CellVolt0_12";
-            this.CellVolt0_12.ReadOnly = true;
-            this.CellVolt0_12.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_12.TabIndex = 46;
-            // 
-            // label14
-            // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(4, 400);
-            this.label14.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(103, 15);
-            this.label14.TabIndex = 47;
-            this.label14.Text = "CellVolt_13:";
-            // 
-            // CellVolt0_11
-            // 
-            this.CellVolt0_11.Location = new System.Drawing.Point(106, 365);
-            this.CellVolt0_11.Name = "CellVolt0_11";
-            this.CellVolt0_11.ReadOnly = true;
-            this.CellVolt0_11.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_11.TabIndex = 44;
-            // 
-            // label15
-            // 
-            this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(4, 368);
-            this.label15.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(103, 15);
-            this.label15.TabIndex = 45;
-            this.label15.Text = "CellVolt_12:";
-            // 
-            // CellVolt0_10
-            // 
-            this.CellVolt0_10.Location = new System.Drawing.Point(106, 334);
-            this.CellVolt0_10.Name = "CellVolt0_10";
-            this.CellVolt0_10.ReadOnly = true;
-            this.CellVolt0_10.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_10.TabIndex = 41;
-            // 
-            // label16
-            // 
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(4, 337);
-            this.label16.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(103, 15);
-            this.label16.TabIndex = 43;
-            this.label16.Text = "CellVolt_11:";
-            // 
-            // CellVolt0_9
-            // 
-            this.CellVolt0_9.Location = new System.Drawing.Point(106, 303);
-            this.CellVolt0_9.Name = "CellVolt0_9";
-            this.CellVolt0_9.ReadOnly = true;
-            this.CellVolt0_9.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_9.TabIndex = 40;
-            // 
-            // label17
-            // 
-            this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(4, 306);
-            this.label17.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(103, 15);
-            this.label17.TabIndex = 42;
-            this.label17.Text = "CellVolt_10:";
-            // 
-            // CellVolt0_8
-            // 
-            this.CellVolt0_8.Location = new System.Drawing.Point(106, 272);
-            this.CellVolt0_8.Name = "CellVolt0_8";
-            this.CellVolt0_8.ReadOnly = true;
-            this.CellVolt0_8.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_8.TabIndex = 38;
-            // 
-            // label18
-            // 
-            this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(4, 275);
-            this.label18.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(95, 15);
-            this.label18.TabIndex = 39;
-            this.label18.Text = "CellVolt_9:";
-            // 
-            // CellVolt0_7
-            // 
-            this.CellVolt0_7.Location = new System.Drawing.Point(106, 240);
-            this.CellVolt0_7.Name = "CellVolt0_7";
-            this.CellVolt0_7.ReadOnly = true;
-            this.CellVolt0_7.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_7.TabIndex = 36;
-            // 
-            // label7
-            // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(4, 243);
-            this.label7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(95, 15);
-            this.label7.TabIndex = 37;
-            this.label7.Text = "CellVolt_8:";
-            // 
-            // CellVolt0_6
-            // 
-            this.CellVolt0_6.Location = new System.Drawing.Point(106, 209);
-            this.CellVolt0_6.Name = "CellVolt0_6";
-            this.CellVolt0_6.ReadOnly = true;
-            this.CellVolt0_6.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_6.TabIndex = 33;
-            // 
-            // label8
-            // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(4, 212);
-            this.label8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(95, 15);
-            this.label8.TabIndex = 35;
-            this.label8.Text = "CellVolt_7:";
-            // 
-            // CellVolt0_5
-            // 
-            this.CellVolt0_5.Location = new System.Drawing.Point(106, 178);
-            this.CellVolt0_5.Name = "CellVolt0_5";
-            this.CellVolt0_5.ReadOnly = true;
-            this.CellVolt0_5.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_5.TabIndex = 32;
-            // 
-            // label9
-            // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(4, 181);
-            this.label9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(95, 15);
-            this.label9.TabIndex = 34;
-            this.label9.Text = "CellVolt_6:";
-            // 
-            // CellVolt0_4
-            // 
-            this.CellVolt0_4.Location = new System.Drawing.Point(106, 147);
-            this.CellVolt0_4.Name = "CellVolt0_4";
-            this.CellVolt0_4.ReadOnly = true;
-            this.CellVolt0_4.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_4.TabIndex = 30;
-            // 
-            // label10
-            // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(4, 150);
-            this.label10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(95, 15);
-            this.label10.TabIndex = 31;
-            this.label10.Text = "CellVolt_5:";
-            // 
-            // CellVolt0_3
-            // 
-            this.CellVolt0_3.Location = new System.Drawing.Point(106, 115);
-            this.CellVolt0_3.Name = "CellVolt0_3";
-            this.CellVolt0_3.ReadOnly = true;
-            this.CellVolt0_3.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_3.TabIndex = 28;
-            // 
-            // label6
-            // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(4, 118);
-            this.label6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(95, 15);
-            this.label6.TabIndex = 29;
-            this.label6.Text = "CellVolt_4:";
-            // 
-            // CellVolt0_2
-            // 
-            this.CellVolt0_2.Location = new System.Drawing.Point(106, 84);
-            this.CellVolt0_2.Name = "CellVolt0_2";
-            this.CellVolt0_2.ReadOnly = true;
-            this.CellVolt0_2.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_2.TabIndex = 26;
-            // 
-            // label5
-            // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(4, 87);
-            this.label5.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(95, 15);
-            this.label5.TabIndex = 27;
-            this.label5.Text = "CellVolt_3:";
-            // 
-            // CellVolt0_1
-            // 
-            this.CellVolt0_1.Location = new System.Drawing.Point(106, 53);
-            this.CellVolt0_1.Name = "CellVolt0_1";
-            this.CellVolt0_1.ReadOnly = true;
-            this.CellVolt0_1.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_1.TabIndex = 25;
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(4, 56);
-            this.label4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(95, 15);
-            this.label4.TabIndex = 26;
-            this.label4.Text = "CellVolt_2:";
-            // 
-            // CellVolt0_0
-            // 
-            this.CellVolt0_0.Location = new System.Drawing.Point(106, 22);
-            this.CellVolt0_0.Name = "CellVolt0_0";
-            this.CellVolt0_0.ReadOnly = true;
-            this.CellVolt0_0.Size = new System.Drawing.Size(87, 25);
-            this.CellVolt0_0.TabIndex = 23;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(4, 25);
-            this.label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(95, 15);
-            this.label2.TabIndex = 24;
-            this.label2.Text = "CellVolt_1:";
-            this.label2.Click += new System.EventHandler(this.label2_Click);
-            // 
-            // groupBox3
-            // 
-            this.groupBox3.Controls.Add(this.Ctrl_Cur_Board0);
-            this.groupBox3.Controls.Add(this.label293);
-            this.groupBox3.Controls.Add(this.label52);
-            this.groupBox3.Controls.Add(this.Charge_MOS_state0);
-            this.groupBox3.Controls.Add(this.button4);
-            this.groupBox3.Controls.Add(this.label53);
-            this.groupBox3.Controls.Add(this.DisCharge_MOS_state0);
-            this.groupBox3.Controls.Add(this.button5);
-            this.groupBox3.Controls.Add(this.label47);
-            this.groupBox3.Controls.Add(this.label48);
-            this.groupBox3.Location = new System.Drawing.Point(512, 514);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(300, 156);
-            this.groupBox3.TabIndex = 106;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "MOS State";
-            // 
-            // Ctrl_Cur_Board0
-            // 
-            this.Ctrl_Cur_Board0.Enabled = false;
-            this.Ctrl_Cur_Board0.Location = new System.Drawing.Point(174, 122);
-            this.Ctrl_Cur_Board0.Name = "Ctrl_Cur_Board0";
-            this.Ctrl_Cur_Board0.Size = new System.Drawing.Size(55, 24);
-            this.Ctrl_Cur_Board0.TabIndex = 116;
-            this.Ctrl_Cur_Board0.UseVisualStyleBackColor = true;
-            // 
-            // label293
-            // 
-            this.label293.AutoSize = true;
-            this.label293.Location = new System.Drawing.Point(48, 127);
-            this.label293.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label293.Name = "label293";
-            this.label293.Size = new System.Drawing.Size(127, 15);
-            this.label293.TabIndex = 117;
-            this.label293.Text = "Ctrl_Cur_Board:";
-            // 
-            // label52
-            // 
-            this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(140, 26);
-            this.label52.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(39, 15);
-            this.label52.TabIndex = 115;
-            this.label52.Text = "OFF:";
-            // 
-            // Charge_MOS_state0
-            // 
-            this.Charge_MOS_state0.Enabled = false;
-            this.Charge_MOS_state0.Location = new System.Drawing.Point(174, 92);
-            this.Charge_MOS_state0.Name = "Charge_MOS_state0";
-            this.Charge_MOS_state0.Size = new System.Drawing.Size(55, 24);
-            this.Charge_MOS_state0.TabIndex = 103;
-            this.Charge_MOS_state0.UseVisualStyleBackColor = true;
-            // 
-            // button4
-            // 
-            this.button4.BackColor = System.Drawing.Color.Gray;
-            this.button4.Location = new System.Drawing.Point(188, 22);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(37, 23);
-            this.button4.TabIndex = 114;
-            this.button4.UseVisualStyleBackColor = false;
-            // 
-            // label53
-            // 
-            this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(52, 26);
-            this.label53.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(31, 15);
-            this.label53.TabIndex = 113;
-            this.label53.Text = "ON:";
-            // 
-            // DisCharge_MOS_state0
-            // 
-            this.DisCharge_MOS_state0.Enabled = false;
-            this.DisCharge_MOS_state0.Location = new System.Drawing.Point(174, 62);
-            this.DisCharge_MOS_state0.Name = "DisCharge_MOS_state0";
-            this.DisCharge_MOS_state0.Size = new System.Drawing.Size(55, 24);
-            this.DisCharge_MOS_state0.TabIndex = 101;
-            this.DisCharge_MOS_state0.UseVisualStyleBackColor = true;
-            // 
-            // button5
-            // 
-            this.button5.BackColor = System.Drawing.Color.Green;
-            this.button5.Location = new System.Drawing.Point(84, 22);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(35, 23);
-            this.button5.TabIndex = 112;
-            this.button5.UseVisualStyleBackColor = false;
-            // 
-            // label47
-            // 
-            this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(48, 97);
-            this.label47.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(95, 15);
-            this.label47.TabIndex = 104;
-            this.label47.Text = "Charge_MOS:";
-            // 
-            // label48
-            // 
-            this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(48, 66);
-            this.label48.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(119, 15);
-            this.label48.TabIndex = 102;
-            this.label48.Text = "DisCharge_MOS:";
-            // 
-            // groupBox2
-            // 
-            this.groupBox2.Controls.Add(this.label432);
-            this.groupBox2.Controls.Add(this.label431);
-            this.groupBox2.Controls.Add(this.ChgMosErr0);
-            this.groupBox2.Controls.Add(this.DisChgMosErr0);
-            this.groupBox2.Controls.Add(this.In_comErr0);
-            this.groupBox2.Controls.Add(this.label297);
-            this.groupBox2.Controls.Add(this.Invalid_Temp0);
-            this.groupBox2.Controls.Add(this.label273);
-            this.groupBox2.Controls.Add(this.Invalid_Cell0);
-            this.groupBox2.Controls.Add(this.label274);
-            this.groupBox2.Controls.Add(this.Reverse0);
-            this.groupBox2.Controls.Add(this.label256);
-            this.groupBox2.Controls.Add(this.TempDif0);
-            this.groupBox2.Controls.Add(this.label257);
-            this.groupBox2.Controls.Add(this.CellDif0);
-            this.groupBox2.Controls.Add(this.label255);
-            this.groupBox2.Controls.Add(this.CurHCG0);
-            this.groupBox2.Controls.Add(this.label254);
-            this.groupBox2.Controls.Add(this.CurHDG0);
-            this.groupBox2.Controls.Add(this.label253);
-            this.groupBox2.Controls.Add(this.label51);
-            this.groupBox2.Controls.Add(this.CellVoltH0);
-            this.groupBox2.Controls.Add(this.button3);
-            this.groupBox2.Controls.Add(this.label38);
-            this.groupBox2.Controls.Add(this.label41);
-            this.groupBox2.Controls.Add(this.label22);
-            this.groupBox2.Controls.Add(this.CurH0);
-            this.groupBox2.Controls.Add(this.label43);
-            this.groupBox2.Controls.Add(this.button2);
-            this.groupBox2.Controls.Add(this.label44);
-            this.groupBox2.Controls.Add(this.Volt_L0);
-            this.groupBox2.Controls.Add(this.label11);
-            this.groupBox2.Controls.Add(this.TempL0);
-            this.groupBox2.Controls.Add(this.CellVoltL0);
-            this.groupBox2.Controls.Add(this.button1);
-            this.groupBox2.Controls.Add(this.iShort0);
-            this.groupBox2.Controls.Add(this.label46);
-            this.groupBox2.Controls.Add(this.label45);
-            this.groupBox2.Controls.Add(this.label39);
-            this.groupBox2.Controls.Add(this.TempH0);
-            this.groupBox2.Controls.Add(this.Volt_H0);
-            this.groupBox2.Controls.Add(this.label42);
-            this.groupBox2.Controls.Add(this.MOSTempH0);
-            this.groupBox2.Controls.Add(this.label40);
-            this.groupBox2.Location = new System.Drawing.Point(512, 54);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(305, 383);
-            this.groupBox2.TabIndex = 105;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Alarm message";
-            // 
-            // label432
-            // 
-            this.label432.AutoSize = true;
-            this.label432.Location = new System.Drawing.Point(157, 297);
-            this.label432.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label432.Name = "label432";
-            this.label432.Size = new System.Drawing.Size(63, 15);
-            this.label432.TabIndex = 208;
-            this.label432.Text = "ChgMOS:";
-            // 
-            // label431
-            // 
-            this.label431.AutoSize = true;
-            this.label431.Location = new System.Drawing.Point(157, 327);
-            this.label431.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label431.Name = "label431";
-            this.label431.Size = new System.Drawing.Size(87, 15);
-            this.label431.TabIndex = 215;
-            this.label431.Text = "DisChgMOS:";
-            // 
-            // ChgMosErr0
-            // 
-            this.ChgMosErr0.Enabled = false;
-            this.ChgMosErr0.Location = new System.Drawing.Point(252, 292);
-            this.ChgMosErr0.Name = "ChgMosErr0";
-            this.ChgMosErr0.Size = new System.Drawing.Size(40, 24);
-            this.ChgMosErr0.TabIndex = 207;
-            this.ChgMosErr0.UseVisualStyleBackColor = true;
-            // 
-            // DisChgMosErr0
-            // 
-            this.DisChgMosErr0.Enabled = false;
-            this.DisChgMosErr0.Location = new System.Drawing.Point(252, 322);
-            this.DisChgMosErr0.Name = "DisChgMosErr0";
-            this.DisChgMosErr0.Size = new System.Drawing.Size(40, 24);
-            this.DisChgMosErr0.TabIndex = 214;
-            this.DisChgMosErr0.UseVisualStyleBackColor = true;
-            // 
-            // In_comErr0
-            // 
-            this.In_comErr0.BackColor = System.Drawing.Color.Transparent;
-            this.In_comErr0.Enabled = false;
-            this.In_comErr0.Location = new System.Drawing.Point(107, 354);
-            this.In_comErr0.Name = "In_comErr0";
-            this.In_comErr0.Size = new System.Drawing.Size(40, 24);
-            this.In_comErr0.TabIndex = 212;
-            this.In_comErr0.UseVisualStyleBackColor = false;
-            // 
-            // label297
-            // 
-            this.label297.AutoSize = true;
-            this.label297.Location = new System.Drawing.Point(12, 359);
-            this.label297.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label297.Name = "label297";
-            this.label297.Size = new System.Drawing.Size(87, 15);
-            this.label297.TabIndex = 213;
-            this.label297.Text = "In_comErr:";
-            // 
-            // Invalid_Temp0
-            // 
-            this.Invalid_Temp0.BackColor = System.Drawing.Color.Transparent;
-            this.Invalid_Temp0.Enabled = false;
-            this.Invalid_Temp0.Location = new System.Drawing.Point(252, 263);
-            this.Invalid_Temp0.Name = "Invalid_Temp0";
-            this.Invalid_Temp0.Size = new System.Drawing.Size(40, 24);
-            this.Invalid_Temp0.TabIndex = 210;
-            this.Invalid_Temp0.UseVisualStyleBackColor = false;
-            // 
-            // label273
-            // 
-            this.label273.AutoSize = true;
-            this.label273.Location = new System.Drawing.Point(157, 268);
-            this.label273.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label273.Name = "label273";
-            this.label273.Size = new System.Drawing.Size(95, 15);
-            this.label273.TabIndex = 211;
-            this.label273.Text = "Invad_Temp:";
-            // 
-            // Invalid_Cell0
-            // 
-            this.Invalid_Cell0.BackColor = System.Drawing.Color.Transparent;
-            this.Invalid_Cell0.Enabled = false;
-            this.Invalid_Cell0.Location = new System.Drawing.Point(252, 232);
-            this.Invalid_Cell0.Name = "Invalid_Cell0";
-            this.Invalid_Cell0.Size = new System.Drawing.Size(40, 24);
-            this.Invalid_Cell0.TabIndex = 208;
-            this.Invalid_Cell0.UseVisualStyleBackColor = false;
-            // 
-            // label274
-            // 
-            this.label274.AutoSize = true;
-            this.label274.Location = new System.Drawing.Point(157, 237);
-            this.label274.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label274.Name = "label274";
-            this.label274.Size = new System.Drawing.Size(95, 15);
-            this.label274.TabIndex = 209;
-            this.label274.Text = "Invad_Cell:";
-            // 
-            // Reverse0
-            // 
-            this.Reverse0.BackColor = System.Drawing.Color.Transparent;
-            this.Reverse0.Enabled = false;
-            this.Reverse0.Location = new System.Drawing.Point(252, 204);
-            this.Reverse0.Name = "Reverse0";
-            this.Reverse0.Size = new System.Drawing.Size(40, 24);
-            this.Reverse0.TabIndex = 206;
-            this.Reverse0.UseVisualStyleBackColor = false;
-            // 
-            // label256
-            // 
-            this.label256.AutoSize = true;
-            this.label256.Location = new System.Drawing.Point(157, 209);
-            this.label256.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label256.Name = "label256";
-            this.label256.Size = new System.Drawing.Size(71, 15);
-            this.label256.TabIndex = 207;
-            this.label256.Text = "Reverse:";
-            // 
-            // TempDif0
-            // 
-            this.TempDif0.BackColor = System.Drawing.Color.Transparent;
-            this.TempDif0.Enabled = false;
-            this.TempDif0.Location = new System.Drawing.Point(252, 172);
-            this.TempDif0.Name = "TempDif0";
-            this.TempDif0.Size = new System.Drawing.Size(40, 24);
-            this.TempDif0.TabIndex = 204;
-            this.TempDif0.UseVisualStyleBackColor = false;
-            // 
-            // label257
-            // 
-            this.label257.AutoSize = true;
-            this.label257.Location = new System.Drawing.Point(157, 177);
-            this.label257.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label257.Name = "label257";
-            this.label257.Size = new System.Drawing.Size(71, 15);
-            this.label257.TabIndex = 205;
-            this.label257.Text = "TempDif:";
-            // 
-            // CellDif0
-            // 
-            this.CellDif0.BackColor = System.Drawing.Color.Transparent;
-            this.CellDif0.Enabled = false;
-            this.CellDif0.Location = new System.Drawing.Point(252, 142);
-            this.CellDif0.Name = "CellDif0";
-            this.CellDif0.Size = new System.Drawing.Size(40, 24);
-            this.CellDif0.TabIndex = 202;
-            this.CellDif0.UseVisualStyleBackColor = false;
-            // 
-            // label255
-            // 
-            this.label255.AutoSize = true;
-            this.label255.Location = new System.Drawing.Point(157, 147);
-            this.label255.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label255.Name = "label255";
-            this.label255.Size = new System.Drawing.Size(71, 15);
-            this.label255.TabIndex = 203;
-            this.label255.Text = "CellDif:";
-            // 
-            // CurHCG0
-            // 
-            this.CurHCG0.BackColor = System.Drawing.Color.Transparent;
-            this.CurHCG0.Enabled = false;
-            this.CurHCG0.Location = new System.Drawing.Point(252, 112);
-            this.CurHCG0.Name = "CurHCG0";
-            this.CurHCG0.Size = new System.Drawing.Size(40, 24);
-            this.CurHCG0.TabIndex = 200;
-            this.CurHCG0.UseVisualStyleBackColor = false;
-            // 
-            // label254
-            // 
-            this.label254.AutoSize = true;
-            this.label254.Location = new System.Drawing.Point(157, 117);
-            this.label254.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label254.Name = "label254";
-            this.label254.Size = new System.Drawing.Size(71, 15);
-            this.label254.TabIndex = 201;
-            this.label254.Text = "CurH_CG:";
-            // 
-            // CurHDG0
-            // 
-            this.CurHDG0.BackColor = System.Drawing.Color.Transparent;
-            this.CurHDG0.Enabled = false;
-            this.CurHDG0.Location = new System.Drawing.Point(252, 78);
-            this.CurHDG0.Name = "CurHDG0";
-            this.CurHDG0.Size = new System.Drawing.Size(40, 24);
-            this.CurHDG0.TabIndex = 112;
-            this.CurHDG0.UseVisualStyleBackColor = false;
-            // 
-            // label253
-            // 
-            this.label253.AutoSize = true;
-            this.label253.Location = new System.Drawing.Point(157, 83);
-            this.label253.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label253.Name = "label253";
-            this.label253.Size = new System.Drawing.Size(71, 15);
-            this.label253.TabIndex = 113;
-            this.label253.Text = "CurH_DG:";
-            this.label253.Click += new System.EventHandler(this.label253_Click);
-            // 
-            // label51
-            // 
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(198, 33);
-            this.label51.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(55, 15);
-            this.label51.TabIndex = 111;
-            this.label51.Text = "Alarm:";
-            // 
-            // CellVoltH0
-            // 
-            this.CellVoltH0.BackColor = System.Drawing.Color.Transparent;
-            this.CellVoltH0.Enabled = false;
-            this.CellVoltH0.Location = new System.Drawing.Point(107, 78);
-            this.CellVoltH0.Name = "CellVoltH0";
-            this.CellVoltH0.Size = new System.Drawing.Size(40, 24);
-            this.CellVoltH0.TabIndex = 26;
-            this.CellVoltH0.UseVisualStyleBackColor = false;
-            // 
-            // button3
-            // 
-            this.button3.BackColor = System.Drawing.Color.Red;
-            this.button3.Location = new System.Drawing.Point(252, 29);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(24, 23);
-            this.button3.TabIndex = 110;
-            this.button3.UseVisualStyleBackColor = false;
-            // 
-            // label38
-            // 
-            this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(12, 83);
-            this.label38.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(95, 15);
-            this.label38.TabIndex = 84;
-            this.label38.Text = "CellVolt_H:";
-            // 
-            // label41
-            // 
-            this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(12, 147);
-            this.label41.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(63, 15);
-            this.label41.TabIndex = 88;
-            this.label41.Text = "Volt_H:";
-            // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(96, 33);
-            this.label22.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(71, 15);
-            this.label22.TabIndex = 109;
-            this.label22.Text = "Warning:";
-            // 
-            // CurH0
-            // 
-            this.CurH0.Enabled = false;
-            this.CurH0.Location = new System.Drawing.Point(107, 262);
-            this.CurH0.Name = "CurH0";
-            this.CurH0.Size = new System.Drawing.Size(40, 24);
-            this.CurH0.TabIndex = 95;
-            this.CurH0.UseVisualStyleBackColor = true;
-            // 
-            // label43
-            // 
-            this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(12, 267);
-            this.label43.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(47, 15);
-            this.label43.TabIndex = 96;
-            this.label43.Text = "CurH:";
-            // 
-            // button2
-            // 
-            this.button2.BackColor = System.Drawing.Color.Yellow;
-            this.button2.Location = new System.Drawing.Point(166, 29);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(24, 23);
-            this.button2.TabIndex = 108;
-            this.button2.UseVisualStyleBackColor = false;
-            // 
-            // label44
-            // 
-            this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(12, 237);
-            this.label44.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(55, 15);
-            this.label44.TabIndex = 94;
-            this.label44.Text = "TempL:";
-            // 
-            // Volt_L0
-            // 
-            this.Volt_L0.Enabled = false;
-            this.Volt_L0.Location = new System.Drawing.Point(107, 172);
-            this.Volt_L0.Name = "Volt_L0";
-            this.Volt_L0.Size = new System.Drawing.Size(40, 24);
-            this.Volt_L0.TabIndex = 89;
-            this.Volt_L0.UseVisualStyleBackColor = true;
-            // 
-            // label11
-            // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(5, 33);
-            this.label11.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(63, 15);
-            this.label11.TabIndex = 107;
-            this.label11.Text = "Normal:";
-            this.label11.Click += new System.EventHandler(this.label11_Click);
-            // 
-            // TempL0
-            // 
-            this.TempL0.Enabled = false;
-            this.TempL0.Location = new System.Drawing.Point(107, 232);
-            this.TempL0.Name = "TempL0";
-            this.TempL0.Size = new System.Drawing.Size(40, 24);
-            this.TempL0.TabIndex = 93;
-            this.TempL0.UseVisualStyleBackColor = true;
-            // 
-            // CellVoltL0
-            // 
-            this.CellVoltL0.Enabled = false;
-            this.CellVoltL0.Location = new System.Drawing.Point(107, 112);
-            this.CellVoltL0.Name = "CellVoltL0";
-            this.CellVoltL0.Size = new System.Drawing.Size(40, 24);
-            this.CellVoltL0.TabIndex = 85;
-            this.CellVoltL0.UseVisualStyleBackColor = true;
-            // 
-            // button1
-            // 
-            this.button1.BackColor = System.Drawing.Color.Green;
-            this.button1.Location = new System.Drawing.Point(67, 29);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(24, 23);
-            this.button1.TabIndex = 101;
-            this.button1.UseVisualStyleBackColor = false;
-            // 
-            // iShort0
-            // 
-            this.iShort0.Enabled = false;
-            this.iShort0.Location = new System.Drawing.Point(107, 292);
-            this.iShort0.Name = "iShort0";
-            this.iShort0.Size = new System.Drawing.Size(40, 24);
-            this.iShort0.TabIndex = 97;
-            this.iShort0.UseVisualStyleBackColor = true;
-            // 
-            // label46
-            // 
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(12, 328);
-            this.label46.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(79, 15);
-            this.label46.TabIndex = 100;
-            this.label46.Text = "MOSTempH:";
-            // 
-            // label45
-            // 
-            this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(12, 207);
-            this.label45.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(55, 15);
-            this.label45.TabIndex = 92;
-            this.label45.Text = "TempH:";
-            // 
-            // label39
-            // 
-            this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(12, 117);
-            this.label39.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(95, 15);
-            this.label39.TabIndex = 86;
-            this.label39.Text = "CellVolt_L:";
-            // 
-            // TempH0
-            // 
-            this.TempH0.Enabled = false;
-            this.TempH0.Location = new System.Drawing.Point(107, 202);
-            this.TempH0.Name = "TempH0";
-            this.TempH0.Size = new System.Drawing.Size(40, 24);
-            this.TempH0.TabIndex = 91;
-            this.TempH0.UseVisualStyleBackColor = true;
-            // 
-            // Volt_H0
-            // 
-            this.Volt_H0.Enabled = false;
-            this.Volt_H0.Location = new System.Drawing.Point(107, 142);
-            this.Volt_H0.Name = "Volt_H0";
-            this.Volt_H0.Size = new System.Drawing.Size(40, 24);
-            this.Volt_H0.TabIndex = 87;
-            this.Volt_H0.UseVisualStyleBackColor = true;
-            // 
-            // label42
-            // 
-            this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(12, 297);
-            this.label42.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(63, 15);
-            this.label42.TabIndex = 98;
-            this.label42.Text = "iShort:";
-            // 
-            // MOSTempH0
-            // 
-            this.MOSTempH0.Enabled = false;
-            this.MOSTempH0.Location = new System.Drawing.Point(107, 323);
-            this.MOSTempH0.Name = "MOSTempH0";
-            this.MOSTempH0.Size = new System.Drawing.Size(40, 24);
-            this.MOSTempH0.TabIndex = 99;
-            this.MOSTempH0.UseVisualStyleBackColor = true;
-            // 
-            // label40
-            // 
-            this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(12, 177);
-            this.label40.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(63, 15);
-            this.label40.TabIndex = 90;
-            this.label40.Text = "Volt_L:";
-            // 
-            // Module_2
-            // 
-            this.Module_2.Controls.Add(this.groupBox4);
-            this.Module_2.Location = new System.Drawing.Point(4, 25);
-            this.Module_2.Name = "Module_2";
-            this.Module_2.Padding = new System.Windows.Forms.Padding(3);
-            this.Module_2.Size = new System.Drawing.Size(883, 701);
-            this.Module_2.TabIndex = 1;
-            this.Module_2.Text = "Module_2 message";
-            this.Module_2.UseVisualStyleBackColor = true;
-            // 
-            // groupBox4
-            // 
-            this.groupBox4.Controls.Add(this.Data_Auto_Sav1);
-            this.groupBox4.Controls.Add(this.groupBox22);
-            this.groupBox4.Controls.Add(this.VoltTemp_Sflag2);
-            this.groupBox4.Controls.Add(this.com_state1);
-            this.groupBox4.Controls.Add(this.groupBox18);
-            this.groupBox4.Controls.Add(this.groupBox14);
-            this.groupBox4.Controls.Add(this.groupBox5);
-            this.groupBox4.Controls.Add(this.groupBox6);
-            this.groupBox4.Location = new System.Drawing.Point(29, 6);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(839, 676);
-            this.groupBox4.TabIndex = 26;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Module_2 message";
-            // 
-            // Data_Auto_Sav1
-            // 
-            this.Data_Auto_Sav1.AutoSize = true;
-            this.Data_Auto_Sav1.Location = new System.Drawing.Point(678, 24);
-            this.Data_Auto_Sav1.Name = "Data_Auto_Sav1";
-            this.Data_Auto_Sav1.Size = new System.Drawing.Size(133, 19);
-            this.Data_Auto_Sav1.TabIndex = 202;
-            this.Data_Auto_Sav1.Text = "Data_Auto_Sav";
-            this.Data_Auto_Sav1.UseVisualStyleBackColor = true;
-            // 
-            // groupBox22
-            // 
-            this.groupBox22.Controls.Add(this.Balancing_State1);
-            this.groupBox22.Location = new System.Drawing.Point(685, 424);
-            this.groupBox22.Name = "groupBox22";
-            this.groupBox22.Size = new System.Drawing.Size(148, 73);
-            this.groupBox22.TabIndex = 201;
-            this.groupBox22.TabStop = false;
-            this.groupBox22.Text = "Balancing_State";
-            // 
-            // Balancing_State1
-            // 
-            this.Balancing_State1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Balancing_State1.Location = new System.Drawing.Point(28, 28);
-            this.Balancing_State1.Name = "Balancing_State1";
-            this.Balancing_State1.ReadOnly = true;
-            this.Balancing_State1.Size = new System.Drawing.Size(91, 25);
-            this.Balancing_State1.TabIndex = 108;
-            // 
-            // VoltTemp_Sflag2
-            // 
-            this.VoltTemp_Sflag2.AutoSize = true;
-            this.VoltTemp_Sflag2.Location = new System.Drawing.Point(511, 24);
-            this.VoltTemp_Sflag2.Name = "VoltTemp_Sflag2";
-            this.VoltTemp_Sflag2.Size = new System.Drawing.Size(149, 19);
-            this.VoltTemp_Sflag2.TabIndex = 200;
-            this.VoltTemp_Sflag2.Text = "VoltTemp_Sflag2";
-            this.VoltTemp_Sflag2.UseVisualStyleBackColor = true;
-            // 
-            // com_state1
-            // 
-            this.com_state1.AutoSize = true;
-            this.com_state1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.com_state1.ForeColor = System.Drawing.Color.Red;
-            this.com_state1.Location = new System.Drawing.Point(365, 21);
-            this.com_state1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.com_state1.Name = "com_state1";
-            this.com_state1.Size = new System.Drawing.Size(0, 15);
-            this.com_state1.TabIndex = 196;
-            // 
-            // groupBox18
-            // 
-            this.groupBox18.Controls.Add(this.Char_Dischar_state1);
-            this.groupBox18.Location = new System.Drawing.Point(512, 424);
-            this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(167, 73);
-            this.groupBox18.TabIndex = 110;
-            this.groupBox18.TabStop = false;
-            this.groupBox18.Text = "Char/Dischar_State";
-            // 
-            // Char_Dischar_state1
-            // 
-            this.Char_Dischar_state1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Char_Dischar_state1.Location = new System.Drawing.Point(28, 28);
-            this.Char_Dischar_state1.Name = "Char_Dischar_state1";
-            this.Char_Dischar_state1.ReadOnly = true;
-            this.Char_Dischar_state1.Size = new System.Drawing.Size(106, 25);
-            this.Char_Dischar_state1.TabIndex = 108;
-            // 
-            // groupBox14
-            // 
-            this.groupBox14.Controls.Add(this.iACCChargKWH1);
-            this.groupBox14.Controls.Add(this.Temp1_3);
-            this.groupBox14.Controls.Add(this.label290);
-            this.groupBox14.Controls.Add(this.label286);
-            this.groupBox14.Controls.Add(this.CellVolt1_15);
-            this.groupBox14.Controls.Add(this.label282);
-            this.groupBox14.Controls.Add(this.Cycle1);
-            this.groupBox14.Controls.Add(this.label250);
-            this.groupBox14.Controls.Add(this.BoardTemp1);
-            this.groupBox14.Controls.Add(this.label70);
-            this.groupBox14.Controls.Add(this.MOSTemp1);
-            this.groupBox14.Controls.Add(this.label71);
-            this.groupBox14.Controls.Add(this.MaxCharge_Cur1);
-            this.groupBox14.Controls.Add(this.label72);
-            this.groupBox14.Controls.Add(this.MaxDisCharge_Cur1);
-            this.groupBox14.Controls.Add(this.label73);
-            this.groupBox14.Controls.Add(this.SOH1);
-            this.groupBox14.Controls.Add(this.label74);
-            this.groupBox14.Controls.Add(this.SOC1);
-            this.groupBox14.Controls.Add(this.label75);
-            this.groupBox14.Controls.Add(this.MinTempNo1);
-            this.groupBox14.Controls.Add(this.label76);
-            this.groupBox14.Controls.Add(this.MinCellNo1);
-            this.groupBox14.Controls.Add(this.MinTemp1);
-            this.groupBox14.Controls.Add(this.label77);
-            this.groupBox14.Controls.Add(this.label78);
-            this.groupBox14.Controls.Add(this.MinCellVolt1);
-            this.groupBox14.Controls.Add(this.MaxTempNo1);
-            this.groupBox14.Controls.Add(this.label79);
-            this.groupBox14.Controls.Add(this.label80);
-            this.groupBox14.Controls.Add(this.MaxCellNo1);
-            this.groupBox14.Controls.Add(this.MaxTemp1);
-            this.groupBox14.Controls.Add(this.label81);
-            this.groupBox14.Controls.Add(this.label82);
-            this.groupBox14.Controls.Add(this.MaxCellVolt1);
-            this.groupBox14.Controls.Add(this.label83);
-            this.groupBox14.Controls.Add(this.AveCellVolt1);
-            this.groupBox14.Controls.Add(this.label84);
-            this.groupBox14.Controls.Add(this.Cur1);
-            this.groupBox14.Controls.Add(this.label85);
-            this.groupBox14.Controls.Add(this.Volt1);
-            this.groupBox14.Controls.Add(this.label86);
-            this.groupBox14.Controls.Add(this.Temp1_2);
-            this.groupBox14.Controls.Add(this.label87);
-            this.groupBox14.Controls.Add(this.Temp1_1);
-            this.groupBox14.Controls.Add(this.label88);
+            this.components = new System.ComponentModel.Container();
+            this.btnCanStart = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cbbBaudrates = new System.Windows.Forms.ComboBox();
+            this.timerFlushData = new System.Windows.Forms.Timer(this.components);
+            this.cbbProtocolType = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.Module = new System.Windows.Forms.TabControl();
+            this.Module_1 = new System.Windows.Forms.TabPage();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.Data_Auto_Sav0 = new System.Windows.Forms.CheckBox();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.Balancing_State0 = new System.Windows.Forms.TextBox();
+            this.VoltTemp_Sflag1 = new System.Windows.Forms.CheckBox();
+            this.com_state0 = new System.Windows.Forms.Label();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_state0 = new System.Windows.Forms.TextBox();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.iACCChargKWH0 = new System.Windows.Forms.TextBox();
+            this.label289 = new System.Windows.Forms.Label();
+            this.Temp0_3 = new System.Windows.Forms.TextBox();
+            this.label285 = new System.Windows.Forms.Label();
+            this.CellVolt0_15 = new System.Windows.Forms.TextBox();
+            this.label281 = new System.Windows.Forms.Label();
+            this.Cycle0 = new System.Windows.Forms.TextBox();
+            this.label249 = new System.Windows.Forms.Label();
+            this.BoardTemp0 = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.MOSTemp0 = new System.Windows.Forms.TextBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.MaxCharge_Cur0 = new System.Windows.Forms.TextBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.MaxDisCharge_Cur0 = new System.Windows.Forms.TextBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.SOH0 = new System.Windows.Forms.TextBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.SOC0 = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.MinTempNo0 = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.MinCellNo0 = new System.Windows.Forms.TextBox();
+            this.MinTemp0 = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.MinCellVolt0 = new System.Windows.Forms.TextBox();
+            this.MaxTempNo0 = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.MaxCellNo0 = new System.Windows.Forms.TextBox();
+            this.MaxTemp0 = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.MaxCellVolt0 = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.AveCellVolt0 = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.Cur0 = new System.Windows.Forms.TextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.Volt0 = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.Temp0_2 = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.Temp0_1 = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.Temp0_0 = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.CellVolt0_14 = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.CellVolt0_13 = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.CellVolt0_12 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.CellVolt0_11 = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.CellVolt0_10 = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.CellVolt0_9 = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.CellVolt0_8 = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.CellVolt0_7 = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.CellVolt0_6 = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.CellVolt0_5 = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.CellVolt0_4 = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.CellVolt0_3 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.CellVolt0_2 = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.CellVolt0_1 = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.CellVolt0_0 = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_Board0 = new System.Windows.Forms.Button();
+            this.label293 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.Charge_MOS_state0 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.label53 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_state0 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label432 = new System.Windows.Forms.Label();
+            this.label431 = new System.Windows.Forms.Label();
+            this.ChgMosErr0 = new System.Windows.Forms.Button();
+            this.DisChgMosErr0 = new System.Windows.Forms.Button();
+            this.In_comErr0 = new System.Windows.Forms.Button();
+            this.label297 = new System.Windows.Forms.Label();
+            this.Invalid_Temp0 = new System.Windows.Forms.Button();
+            this.label273 = new System.Windows.Forms.Label();
+            this.Invalid_Cell0 = new System.Windows.Forms.Button();
+            this.label274 = new System.Windows.Forms.Label();
+            this.Reverse0 = new System.Windows.Forms.Button();
+            this.label256 = new System.Windows.Forms.Label();
+            this.TempDif0 = new System.Windows.Forms.Button();
+            this.label257 = new System.Windows.Forms.Label();
+            this.CellDif0 = new System.Windows.Forms.Button();
+            this.label255 = new System.Windows.Forms.Label();
+            this.CurHCG0 = new System.Windows.Forms.Button();
+            this.label254 = new System.Windows.Forms.Label();
+            this.CurHDG0 = new System.Windows.Forms.Button();
+            this.label253 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.CellVoltH0 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.CurH0 = new System.Windows.Forms.Button();
+            this.label43 = new System.Windows.Forms.Label();
+            this.button2 = new System.Windows.Forms.Button();
+            this.label44 = new System.Windows.Forms.Label();
+            this.Volt_L0 = new System.Windows.Forms.Button();
+            this.label11 = new System.Windows.Forms.Label();
+            this.TempL0 = new System.Windows.Forms.Button();
+            this.CellVoltL0 = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.iShort0 = new System.Windows.Forms.Button();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.TempH0 = new System.Windows.Forms.Button();
+            this.Volt_H0 = new System.Windows.Forms.Button();
+            this.label42 = new System.Windows.Forms.Label();
+            this.MOSTempH0 = new System.Windows.Forms.Button();
+            this.label40 = new System.Windows.Forms.Label();
+            this.Module_2 = new System.Windows.Forms.TabPage();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.Data_Auto_Sav1 = new System.Windows.Forms.CheckBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.Balancing_State1 = new System.Windows.Forms.TextBox();
+            this.VoltTemp_Sflag2 = new System.Windows.Forms.CheckBox();
+            this.com_state1 = new System.Windows.Forms.Label();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_state1 = new System.Windows.Forms.TextBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.iACCChargKWH1 = new System.Windows.Forms.TextBox();
+            this.Temp1_3 = new System.Windows.Forms.TextBox();
+            this.label290 = new System.Windows.Forms.Label();
+            this.label286 = new System.Windows.Forms.Label();
+            this.CellVolt1_15 = new System.Windows.Forms.TextBox();
+            this.label282 = new System.Windows.Forms.Label();
+            this.Cycle1 = new System.Windows.Forms.TextBox();
+            this.label250 = new System.Windows.Forms.Label();
+            this.BoardTemp1 = new System.Windows.Forms.TextBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.MOSTemp1 = new System.Windows.Forms.TextBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.MaxCharge_Cur1 = new System.Windows.Forms.TextBox();
+            this.label72 = new System.Windows.Forms.Label();
+            this.MaxDisCharge_Cur1 = new System.Windows.Forms.TextBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.SOH1 = new System.Windows.Forms.TextBox();
+            this.label74 = new System.Windows.Forms.Label();
+            this.SOC1 = new System.Windows.Forms.TextBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.MinTempNo1 = new System.Windows.Forms.TextBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.MinCellNo1 = new System.Windows.Forms.TextBox();
+            this.MinTemp1 = new System.Windows.Forms.TextBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.MinCellVolt1 = new System.Windows.Forms.TextBox();
+            this.MaxTempNo1 = new System.Windows.Forms.TextBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.MaxCellNo1 = new System.Windows.Forms.TextBox();
+            this.MaxTemp1 = new System.Windows.Forms.TextBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.MaxCellVolt1 = new System.Windows.Forms.TextBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.AveCellVolt1 = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.Cur1 = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.Volt1 = new System.Windows.Forms.TextBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.Temp1_2 = new System.Windows.Forms.TextBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.Temp1_1 = new System.Windows.Forms.TextBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.Temp1_0 = new System.Windows.Forms.TextBox();
+            this.label89 = new System.Windows.Forms.Label();
+            this.CellVolt1_14 = new System.Windows.Forms.TextBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.CellVolt1_13 = new System.Windows.Forms.TextBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.CellVolt1_12 = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.CellVolt1_11 = new System.Windows.Forms.TextBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.CellVolt1_10 = new System.Windows.Forms.TextBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.CellVolt1_9 = new System.Windows.Forms.TextBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.CellVolt1_8 = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.CellVolt1_7 = new System.Windows.Forms.TextBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.CellVolt1_6 = new System.Windows.Forms.TextBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.CellVolt1_5 = new System.Windows.Forms.TextBox();
+            this.label99 = new System.Windows.Forms.Label();
+            this.CellVolt1_4 = new System.Windows.Forms.TextBox();
+            this.label100 = new System.Windows.Forms.Label();
+            this.CellVolt1_3 = new System.Windows.Forms.TextBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.CellVolt1_2 = new System.Windows.Forms.TextBox();
+            this.label102 = new System.Windows.Forms.Label();
+            this.CellVolt1_1 = new System.Windows.Forms.TextBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.CellVolt1_0 = new System.Windows.Forms.TextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_Board1 = new System.Windows.Forms.Button();
+            this.label294 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.Charge_MOS_state1 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.label55 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_state1 = new System.Windows.Forms.Button();
+            this.button9 = new System.Windows.Forms.Button();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.label433 = new System.Windows.Forms.Label();
+            this.label434 = new System.Windows.Forms.Label();
+            this.ChgMosErr1 = new System.Windows.Forms.Button();
+            this.DisChgMosErr1 = new System.Windows.Forms.Button();
+            this.Invalid_Temp1 = new System.Windows.Forms.Button();
+            this.label275 = new System.Windows.Forms.Label();
+            this.Invalid_Cell1 = new System.Windows.Forms.Button();
+            this.label276 = new System.Windows.Forms.Label();
+            this.Reverse1 = new System.Windows.Forms.Button();
+            this.label258 = new System.Windows.Forms.Label();
+            this.TempDif1 = new System.Windows.Forms.Button();
+            this.label259 = new System.Windows.Forms.Label();
+            this.CellDif1 = new System.Windows.Forms.Button();
+            this.label260 = new System.Windows.Forms.Label();
+            this.CurHCG1 = new System.Windows.Forms.Button();
+            this.label261 = new System.Windows.Forms.Label();
+            this.CurHDG1 = new System.Windows.Forms.Button();
+            this.label262 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.CellVoltH1 = new System.Windows.Forms.Button();
+            this.button11 = new System.Windows.Forms.Button();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.CurH1 = new System.Windows.Forms.Button();
+            this.label62 = new System.Windows.Forms.Label();
+            this.button13 = new System.Windows.Forms.Button();
+            this.label63 = new System.Windows.Forms.Label();
+            this.Volt_L1 = new System.Windows.Forms.Button();
+            this.label64 = new System.Windows.Forms.Label();
+            this.TempL1 = new System.Windows.Forms.Button();
+            this.CellVoltL1 = new System.Windows.Forms.Button();
+            this.button17 = new System.Windows.Forms.Button();
+            this.iShort1 = new System.Windows.Forms.Button();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.TempH1 = new System.Windows.Forms.Button();
+            this.Volt_H1 = new System.Windows.Forms.Button();
+            this.label68 = new System.Windows.Forms.Label();
+            this.MOSTempH1 = new System.Windows.Forms.Button();
+            this.label69 = new System.Windows.Forms.Label();
+            this.Module_3 = new System.Windows.Forms.TabPage();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.Data_Auto_Sav2 = new System.Windows.Forms.CheckBox();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.Balancing_State2 = new System.Windows.Forms.TextBox();
+            this.VoltTemp_Sflag3 = new System.Windows.Forms.CheckBox();
+            this.com_state2 = new System.Windows.Forms.Label();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_state2 = new System.Windows.Forms.TextBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.iACCChargKWH2 = new System.Windows.Forms.TextBox();
+            this.Temp2_3 = new System.Windows.Forms.TextBox();
+            this.label291 = new System.Windows.Forms.Label();
+            this.label287 = new System.Windows.Forms.Label();
+            this.CellVolt2_15 = new System.Windows.Forms.TextBox();
+            this.label283 = new System.Windows.Forms.Label();
+            this.Cycle2 = new System.Windows.Forms.TextBox();
+            this.label251 = new System.Windows.Forms.Label();
+            this.BoardTemp2 = new System.Windows.Forms.TextBox();
+            this.label121 = new System.Windows.Forms.Label();
+            this.MOSTemp2 = new System.Windows.Forms.TextBox();
+            this.label122 = new System.Windows.Forms.Label();
+            this.MaxCharge_Cur2 = new System.Windows.Forms.TextBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.MaxDisCharge_Cur2 = new System.Windows.Forms.TextBox();
+            this.label124 = new System.Windows.Forms.Label();
+            this.SOH2 = new System.Windows.Forms.TextBox();
+            this.label125 = new System.Windows.Forms.Label();
+            this.SOC2 = new System.Windows.Forms.TextBox();
+            this.label126 = new System.Windows.Forms.Label();
+            this.MinTempNo2 = new System.Windows.Forms.TextBox();
+            this.label127 = new System.Windows.Forms.Label();
+            this.MinCellNo2 = new System.Windows.Forms.TextBox();
+            this.MinTemp2 = new System.Windows.Forms.TextBox();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.MinCellVolt2 = new System.Windows.Forms.TextBox();
+            this.MaxTempNo2 = new System.Windows.Forms.TextBox();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.MaxCellNo2 = new System.Windows.Forms.TextBox();
+            this.MaxTemp2 = new System.Windows.Forms.TextBox();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.MaxCellVolt2 = new System.Windows.Forms.TextBox();
+            this.label134 = new System.Windows.Forms.Label();
+            this.AveCellVolt2 = new System.Windows.Forms.TextBox();
+            this.label135 = new System.Windows.Forms.Label();
+            this.Cur2 = new System.Windows.Forms.TextBox();
+            this.label136 = new System.Windows.Forms.Label();
+            this.Volt2 = new System.Windows.Forms.TextBox();
+            this.label137 = new System.Windows.Forms.Label();
+            this.Temp2_2 = new System.Windows.Forms.TextBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.Temp2_1 = new System.Windows.Forms.TextBox();
+            this.label139 = new System.Windows.Forms.Label();
+            this.Temp2_0 = new System.Windows.Forms.TextBox();
+            this.label140 = new System.Windows.Forms.Label();
+            this.CellVolt2_14 = new System.Windows.Forms.TextBox();
+            this.label141 = new System.Windows.Forms.Label();
+            this.CellVolt2_13 = new System.Windows.Forms.TextBox();
+            this.label142 = new System.Windows.Forms.Label();
+            this.CellVolt2_12 = new System.Windows.Forms.TextBox();
+            this.label143 = new System.Windows.Forms.Label();
+            this.CellVolt2_11 = new System.Windows.Forms.TextBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.CellVolt2_10 = new System.Windows.Forms.TextBox();
+            this.label145 = new System.Windows.Forms.Label();
+            this.CellVolt2_9 = new System.Windows.Forms.TextBox();
+            this.label146 = new System.Windows.Forms.Label();
+            this.CellVolt2_8 = new System.Windows.Forms.TextBox();
+            this.label147 = new System.Windows.Forms.Label();
+            this.CellVolt2_7 = new System.Windows.Forms.TextBox();
+            this.label148 = new System.Windows.Forms.Label();
+            this.CellVolt2_6 = new System.Windows.Forms.TextBox();
+            this.label149 = new System.Windows.Forms.Label();
+            this.CellVolt2_5 = new System.Windows.Forms.TextBox();
+            this.label150 = new System.Windows.Forms.Label();
+            this.CellVolt2_4 = new System.Windows.Forms.TextBox();
+            this.label151 = new System.Windows.Forms.Label();
+            this.CellVolt2_3 = new System.Windows.Forms.TextBox();
+            this.label152 = new System.Windows.Forms.Label();
+            this.CellVolt2_2 = new System.Windows.Forms.TextBox();
+            this.label153 = new System.Windows.Forms.Label();
+            this.CellVolt2_1 = new System.Windows.Forms.TextBox();
+            this.label154 = new System.Windows.Forms.Label();
+            this.CellVolt2_0 = new System.Windows.Forms.TextBox();
+            this.label155 = new System.Windows.Forms.Label();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_Board2 = new System.Windows.Forms.Button();
+            this.label295 = new System.Windows.Forms.Label();
+            this.label105 = new System.Windows.Forms.Label();
+            this.Charge_MOS_state2 = new System.Windows.Forms.Button();
+            this.button8 = new System.Windows.Forms.Button();
+            this.label106 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_state2 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.label435 = new System.Windows.Forms.Label();
+            this.Invalid_Temp2 = new System.Windows.Forms.Button();
+            this.label436 = new System.Windows.Forms.Label();
+            this.label277 = new System.Windows.Forms.Label();
+            this.ChgMosErr2 = new System.Windows.Forms.Button();
+            this.DisChgMosErr2 = new System.Windows.Forms.Button();
+            this.Invalid_Cell2 = new System.Windows.Forms.Button();
+            this.label278 = new System.Windows.Forms.Label();
+            this.Reverse2 = new System.Windows.Forms.Button();
+            this.label263 = new System.Windows.Forms.Label();
+            this.TempDif2 = new System.Windows.Forms.Button();
+            this.label264 = new System.Windows.Forms.Label();
+            this.CellDif2 = new System.Windows.Forms.Button();
+            this.label265 = new System.Windows.Forms.Label();
+            this.CurHCG2 = new System.Windows.Forms.Button();
+            this.label266 = new System.Windows.Forms.Label();
+            this.CurHDG2 = new System.Windows.Forms.Button();
+            this.label267 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.CellVoltH2 = new System.Windows.Forms.Button();
+            this.button15 = new System.Windows.Forms.Button();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.CurH2 = new System.Windows.Forms.Button();
+            this.label113 = new System.Windows.Forms.Label();
+            this.button18 = new System.Windows.Forms.Button();
+            this.label114 = new System.Windows.Forms.Label();
+            this.Volt_L2 = new System.Windows.Forms.Button();
+            this.label115 = new System.Windows.Forms.Label();
+            this.TempL2 = new System.Windows.Forms.Button();
+            this.CellVoltL2 = new System.Windows.Forms.Button();
+            this.button22 = new System.Windows.Forms.Button();
+            this.iShort2 = new System.Windows.Forms.Button();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.TempH2 = new System.Windows.Forms.Button();
+            this.Volt_H2 = new System.Windows.Forms.Button();
+            this.label119 = new System.Windows.Forms.Label();
+            this.MOSTempH2 = new System.Windows.Forms.Button();
+            this.label120 = new System.Windows.Forms.Label();
+            this.Module_4 = new System.Windows.Forms.TabPage();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.Data_Auto_Sav3 = new System.Windows.Forms.CheckBox();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.Balancing_State3 = new System.Windows.Forms.TextBox();
+            this.VoltTemp_Sflag4 = new System.Windows.Forms.CheckBox();
+            this.com_state3 = new System.Windows.Forms.Label();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_state3 = new System.Windows.Forms.TextBox();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.iACCChargKWH3 = new System.Windows.Forms.TextBox();
+            this.Temp3_3 = new System.Windows.Forms.TextBox();
+            this.label292 = new System.Windows.Forms.Label();
+            this.label288 = new System.Windows.Forms.Label();
+            this.CellVolt3_15 = new System.Windows.Forms.TextBox();
+            this.label284 = new System.Windows.Forms.Label();
+            this.Cycle3 = new System.Windows.Forms.TextBox();
+            this.label252 = new System.Windows.Forms.Label();
+            this.BoardTemp3 = new System.Windows.Forms.TextBox();
+            this.label172 = new System.Windows.Forms.Label();
+            this.MOSTemp3 = new System.Windows.Forms.TextBox();
+            this.label173 = new System.Windows.Forms.Label();
+            this.MaxCharge_Cur3 = new System.Windows.Forms.TextBox();
+            this.label174 = new System.Windows.Forms.Label();
+            this.MaxDisCharge_Cur3 = new System.Windows.Forms.TextBox();
+            this.label175 = new System.Windows.Forms.Label();
+            this.SOH3 = new System.Windows.Forms.TextBox();
+            this.label176 = new System.Windows.Forms.Label();
+            this.SOC3 = new System.Windows.Forms.TextBox();
+            this.label177 = new System.Windows.Forms.Label();
+            this.MinTempNo3 = new System.Windows.Forms.TextBox();
+            this.label178 = new System.Windows.Forms.Label();
+            this.MinCellNo3 = new System.Windows.Forms.TextBox();
+            this.MinTemp3 = new System.Windows.Forms.TextBox();
+            this.label179 = new System.Windows.Forms.Label();
+            this.label180 = new System.Windows.Forms.Label();
+            this.MinCellVolt3 = new System.Windows.Forms.TextBox();
+            this.MaxTempNo3 = new System.Windows.Forms.TextBox();
+            this.label181 = new System.Windows.Forms.Label();
+            this.label182 = new System.Windows.Forms.Label();
+            this.MaxCellNo3 = new System.Windows.Forms.TextBox();
+            this.MaxTemp3 = new System.Windows.Forms.TextBox();
+            this.label183 = new System.Windows.Forms.Label();
+            this.label184 = new System.Windows.Forms.Label();
+            this.MaxCellVolt3 = new System.Windows.Forms.TextBox();
+            this.label185 = new System.Windows.Forms.Label();
+            this.AveCellVolt3 = new System.Windows.Forms.TextBox();
+            this.label186 = new System.Windows.Forms.Label();
+            this.Cur3 = new System.Windows.Forms.TextBox();
+            this.label187 = new System.Windows.Forms.Label();
+            this.Volt3 = new System.Windows.Forms.TextBox();
+            this.label188 = new System.Windows.Forms.Label();
+            this.Temp3_2 = new System.Windows.Forms.TextBox();
+            this.label189 = new System.Windows.Forms.Label();
+            this.Temp3_1 = new System.Windows.Forms.TextBox();
+            this.label190 = new System.Windows.Forms.Label();
+            this.Temp3_0 = new System.Windows.Forms.TextBox();
+            this.label191 = new System.Windows.Forms.Label();
+            this.CellVolt3_14 = new System.Windows.Forms.TextBox();
+            this.label192 = new System.Windows.Forms.Label();
+            this.CellVolt3_13 = new System.Windows.Forms.TextBox();
+            this.label193 = new System.Windows.Forms.Label();
+            this.CellVolt3_12 = new System.Windows.Forms.TextBox();
+            this.label194 = new System.Windows.Forms.Label();
+            this.CellVolt3_11 = new System.Windows.Forms.TextBox();
+            this.label195 = new System.Windows.Forms.Label();
+            this.CellVolt3_10 = new System.Windows.Forms.TextBox();
+            this.label196 = new System.Windows.Forms.Label();
+            this.CellVolt3_9 = new System.Windows.Forms.TextBox();
+            this.label197 = new System.Windows.Forms.Label();
+            this.CellVolt3_8 = new System.Windows.Forms.TextBox();
+            this.label198 = new System.Windows.Forms.Label();
+            this.CellVolt3_7 = new System.Windows.Forms.TextBox();
+            this.label199 = new System.Windows.Forms.Label();
+            this.CellVolt3_6 = new System.Windows.Forms.TextBox();
+            this.label200 = new System.Windows.Forms.Label();
+            this.CellVolt3_5 = new System.Windows.Forms.TextBox();
+            this.label201 = new System.Windows.Forms.Label();
+            this.CellVolt3_4 = new System.Windows.Forms.TextBox();
+            this.label202 = new System.Windows.Forms.Label();
+            this.CellVolt3_3 = new System.Windows.Forms.TextBox();
+            this.label203 = new System.Windows.Forms.Label();
+            this.CellVolt3_2 = new System.Windows.Forms.TextBox();
+            this.label204 = new System.Windows.Forms.Label();
+            this.CellVolt3_1 = new System.Windows.Forms.TextBox();
+            this.label205 = new System.Windows.Forms.Label();
+            this.CellVolt3_0 = new System.Windows.Forms.TextBox();
+            this.label206 = new System.Windows.Forms.Label();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_Board3 = new System.Windows.Forms.Button();
+            this.label296 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.Charge_MOS_state3 = new System.Windows.Forms.Button();
+            this.button10 = new System.Windows.Forms.Button();
+            this.label157 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_state3 = new System.Windows.Forms.Button();
+            this.button16 = new System.Windows.Forms.Button();
+            this.label158 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.label437 = new System.Windows.Forms.Label();
+            this.Invalid_Temp3 = new System.Windows.Forms.Button();
+            this.label438 = new System.Windows.Forms.Label();
+            this.label279 = new System.Windows.Forms.Label();
+            this.ChgMosErr3 = new System.Windows.Forms.Button();
+            this.DisChgMosErr3 = new System.Windows.Forms.Button();
+            this.Invalid_Cell3 = new System.Windows.Forms.Button();
+            this.label280 = new System.Windows.Forms.Label();
+            this.Reverse3 = new System.Windows.Forms.Button();
+            this.label268 = new System.Windows.Forms.Label();
+            this.TempDif3 = new System.Windows.Forms.Button();
+            this.label269 = new System.Windows.Forms.Label();
+            this.CellDif3 = new System.Windows.Forms.Button();
+            this.label270 = new System.Windows.Forms.Label();
+            this.CurHCG3 = new System.Windows.Forms.Button();
+            this.label271 = new System.Windows.Forms.Label();
+            this.CurHDG3 = new System.Windows.Forms.Button();
+            this.label272 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.CellVoltH3 = new System.Windows.Forms.Button();
+            this.button20 = new System.Windows.Forms.Button();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label163 = new System.Windows.Forms.Label();
+            this.CurH3 = new System.Windows.Forms.Button();
+            this.label164 = new System.Windows.Forms.Label();
+            this.button23 = new System.Windows.Forms.Button();
+            this.label165 = new System.Windows.Forms.Label();
+            this.Volt_L3 = new System.Windows.Forms.Button();
+            this.label166 = new System.Windows.Forms.Label();
+            this.TempL3 = new System.Windows.Forms.Button();
+            this.CellVoltL3 = new System.Windows.Forms.Button();
+            this.button27 = new System.Windows.Forms.Button();
+            this.iShort3 = new System.Windows.Forms.Button();
+            this.label167 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label169 = new System.Windows.Forms.Label();
+            this.TempH3 = new System.Windows.Forms.Button();
+            this.Volt_H3 = new System.Windows.Forms.Button();
+            this.label170 = new System.Windows.Forms.Label();
+            this.MOSTempH3 = new System.Windows.Forms.Button();
+            this.label171 = new System.Windows.Forms.Label();
+            this.Module_x = new System.Windows.Forms.TabPage();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.label362 = new System.Windows.Forms.Label();
+            this.Module_Sure = new System.Windows.Forms.Button();
+            this.ModuleNo = new System.Windows.Forms.TextBox();
+            this.Data_Auto_SavX = new System.Windows.Forms.CheckBox();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.Balancing_StateX = new System.Windows.Forms.TextBox();
+            this.VoltTemp_SflagX = new System.Windows.Forms.CheckBox();
+            this.label298 = new System.Windows.Forms.Label();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_stateX = new System.Windows.Forms.TextBox();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.com_stateX = new System.Windows.Forms.Label();
+            this.iACCChargKWHX = new System.Windows.Forms.TextBox();
+            this.TempX_3 = new System.Windows.Forms.TextBox();
+            this.label299 = new System.Windows.Forms.Label();
+            this.label300 = new System.Windows.Forms.Label();
+            this.CellVoltX_15 = new System.Windows.Forms.TextBox();
+            this.label301 = new System.Windows.Forms.Label();
+            this.CycleX = new System.Windows.Forms.TextBox();
+            this.label302 = new System.Windows.Forms.Label();
+            this.BoardTempX = new System.Windows.Forms.TextBox();
+            this.label303 = new System.Windows.Forms.Label();
+            this.MOSTempX = new System.Windows.Forms.TextBox();
+            this.label304 = new System.Windows.Forms.Label();
+            this.MaxCharge_CurX = new System.Windows.Forms.TextBox();
+            this.label305 = new System.Windows.Forms.Label();
+            this.MaxDisCharge_CurX = new System.Windows.Forms.TextBox();
+            this.label306 = new System.Windows.Forms.Label();
+            this.SOHX = new System.Windows.Forms.TextBox();
+            this.label307 = new System.Windows.Forms.Label();
+            this.SOCX = new System.Windows.Forms.TextBox();
+            this.label308 = new System.Windows.Forms.Label();
+            this.MinTempNoX = new System.Windows.Forms.TextBox();
+            this.label309 = new System.Windows.Forms.Label();
+            this.MinCellNoX = new System.Windows.Forms.TextBox();
+            this.MinTempX = new System.Windows.Forms.TextBox();
+            this.label310 = new System.Windows.Forms.Label();
+            this.label311 = new System.Windows.Forms.Label();
+            this.MinCellVoltX = new System.Windows.Forms.TextBox();
+            this.MaxTempNoX = new System.Windows.Forms.TextBox();
+            this.label312 = new System.Windows.Forms.Label();
+            this.label313 = new System.Windows.Forms.Label();
+            this.MaxCellNoX = new System.Windows.Forms.TextBox();
+            this.MaxTempX = new System.Windows.Forms.TextBox();
+            this.label314 = new System.Windows.Forms.Label();
+            this.label315 = new System.Windows.Forms.Label();
+            this.MaxCellVoltX = new System.Windows.Forms.TextBox();
+            this.label316 = new System.Windows.Forms.Label();
+            this.AveCellVoltX = new System.Windows.Forms.TextBox();
+            this.label317 = new System.Windows.Forms.Label();
+            this.CurX = new System.Windows.Forms.TextBox();
+            this.label318 = new System.Windows.Forms.Label();
+            this.VoltX = new System.Windows.Forms.TextBox();
+            this.label319 = new System.Windows.Forms.Label();
+            this.TempX_2 = new System.Windows.Forms.TextBox();
+            this.label320 = new System.Windows.Forms.Label();
+            this.TempX_1 = new System.Windows.Forms.TextBox();
+            this.label321 = new System.Windows.Forms.Label();
+            this.TempX_0 = new System.Windows.Forms.TextBox();
+            this.label322 = new System.Windows.Forms.Label();
+            this.CellVoltX_14 = new System.Windows.Forms.TextBox();
+            this.label323 = new System.Windows.Forms.Label();
+            this.CellVoltX_13 = new System.Windows.Forms.TextBox();
+            this.label324 = new System.Windows.Forms.Label();
+            this.CellVoltX_12 = new System.Windows.Forms.TextBox();
+            this.label325 = new System.Windows.Forms.Label();
+            this.CellVoltX_11 = new System.Windows.Forms.TextBox();
+            this.label326 = new System.Windows.Forms.Label();
+            this.CellVoltX_10 = new System.Windows.Forms.TextBox();
+            this.label327 = new System.Windows.Forms.Label();
+            this.CellVoltX_9 = new System.Windows.Forms.TextBox();
+            this.label328 = new System.Windows.Forms.Label();
+            this.CellVoltX_8 = new System.Windows.Forms.TextBox();
+            this.label329 = new System.Windows.Forms.Label();
+            this.CellVoltX_7 = new System.Windows.Forms.TextBox();
+            this.label330 = new System.Windows.Forms.Label();
+            this.CellVoltX_6 = new System.Windows.Forms.TextBox();
+            this.label331 = new System.Windows.Forms.Label();
+            this.CellVoltX_5 = new System.Windows.Forms.TextBox();
+            this.label332 = new System.Windows.Forms.Label();
+            this.CellVoltX_4 = new System.Windows.Forms.TextBox();
+            this.label333 = new System.Windows.Forms.Label();
+            this.CellVoltX_3 = new System.Windows.Forms.TextBox();
+            this.label334 = new System.Windows.Forms.Label();
+            this.CellVoltX_2 = new System.Windows.Forms.TextBox();
+            this.label335 = new System.Windows.Forms.Label();
+            this.CellVoltX_1 = new System.Windows.Forms.TextBox();
+            this.label336 = new System.Windows.Forms.Label();
+            this.CellVoltX_0 = new System.Windows.Forms.TextBox();
+            this.label337 = new System.Windows.Forms.Label();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_BoardX = new System.Windows.Forms.Button();
+            this.label338 = new System.Windows.Forms.Label();
+            this.label339 = new System.Windows.Forms.Label();
+            this.Charge_MOS_stateX = new System.Windows.Forms.Button();
+            this.button19 = new System.Windows.Forms.Button();
+            this.label340 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_stateX = new System.Windows.Forms.Button();
+            this.button24 = new System.Windows.Forms.Button();
+            this.label341 = new System.Windows.Forms.Label();
+            this.label342 = new System.Windows.Forms.Label();
+            this.groupBox30 = new System.Windows.Forms.GroupBox();
+            this.label439 = new System.Windows.Forms.Label();
+            this.DisChgMosErrX = new System.Windows.Forms.Button();
+            this.label364 = new System.Windows.Forms.Label();
+            this.ChgMosErrX = new System.Windows.Forms.Button();
+            this.Invalid_TempX = new System.Windows.Forms.Button();
+            this.label343 = new System.Windows.Forms.Label();
+            this.Invalid_CellX = new System.Windows.Forms.Button();
+            this.label344 = new System.Windows.Forms.Label();
+            this.ReverseX = new System.Windows.Forms.Button();
+            this.label345 = new System.Windows.Forms.Label();
+            this.TempDifX = new System.Windows.Forms.Button();
+            this.label346 = new System.Windows.Forms.Label();
+            this.CellDifX = new System.Windows.Forms.Button();
+            this.label347 = new System.Windows.Forms.Label();
+            this.CurHCGX = new System.Windows.Forms.Button();
+            this.label348 = new System.Windows.Forms.Label();
+            this.CurHDGX = new System.Windows.Forms.Button();
+            this.label349 = new System.Windows.Forms.Label();
+            this.label350 = new System.Windows.Forms.Label();
+            this.CellVoltHX = new System.Windows.Forms.Button();
+            this.button34 = new System.Windows.Forms.Button();
+            this.label351 = new System.Windows.Forms.Label();
+            this.label352 = new System.Windows.Forms.Label();
+            this.label353 = new System.Windows.Forms.Label();
+            this.CurHX = new System.Windows.Forms.Button();
+            this.label354 = new System.Windows.Forms.Label();
+            this.button36 = new System.Windows.Forms.Button();
+            this.label355 = new System.Windows.Forms.Label();
+            this.Volt_LX = new System.Windows.Forms.Button();
+            this.label356 = new System.Windows.Forms.Label();
+            this.TempLX = new System.Windows.Forms.Button();
+            this.CellVoltLX = new System.Windows.Forms.Button();
+            this.button40 = new System.Windows.Forms.Button();
+            this.iShortX = new System.Windows.Forms.Button();
+            this.label357 = new System.Windows.Forms.Label();
+            this.label358 = new System.Windows.Forms.Label();
+            this.label359 = new System.Windows.Forms.Label();
+            this.TempHX = new System.Windows.Forms.Button();
+            this.Volt_HX = new System.Windows.Forms.Button();
+            this.label360 = new System.Windows.Forms.Label();
+            this.MOSTempHX = new System.Windows.Forms.Button();
+            this.label361 = new System.Windows.Forms.Label();
+            this.Module_U = new System.Windows.Forms.TabPage();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.Module_SureNo = new System.Windows.Forms.Button();
+            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.Ctrl_Cur_BoardU = new System.Windows.Forms.Button();
+            this.label404 = new System.Windows.Forms.Label();
+            this.label405 = new System.Windows.Forms.Label();
+            this.Charge_MOS_stateU = new System.Windows.Forms.Button();
+            this.button25 = new System.Windows.Forms.Button();
+            this.label406 = new System.Windows.Forms.Label();
+            this.DisCharge_MOS_stateU = new System.Windows.Forms.Button();
+            this.button28 = new System.Windows.Forms.Button();
+            this.label407 = new System.Windows.Forms.Label();
+            this.label408 = new System.Windows.Forms.Label();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.Balancing_StateU = new System.Windows.Forms.TextBox();
+            this.groupBox33 = new System.Windows.Forms.GroupBox();
+            this.Char_Dischar_stateU = new System.Windows.Forms.TextBox();
+            this.groupBox37 = new System.Windows.Forms.GroupBox();
+            this.label440 = new System.Windows.Forms.Label();
+            this.label441 = new System.Windows.Forms.Label();
+            this.ChgMosErrU = new System.Windows.Forms.Button();
+            this.DisChgMosErrU = new System.Windows.Forms.Button();
+            this.In_comErrU = new System.Windows.Forms.Button();
+            this.label442 = new System.Windows.Forms.Label();
+            this.InvadTempU = new System.Windows.Forms.Button();
+            this.label443 = new System.Windows.Forms.Label();
+            this.InvadCellU = new System.Windows.Forms.Button();
+            this.label444 = new System.Windows.Forms.Label();
+            this.ReverseU = new System.Windows.Forms.Button();
+            this.label445 = new System.Windows.Forms.Label();
+            this.TempDifU = new System.Windows.Forms.Button();
+            this.label446 = new System.Windows.Forms.Label();
+            this.CellDifU = new System.Windows.Forms.Button();
+            this.label447 = new System.Windows.Forms.Label();
+            this.CurHCGU = new System.Windows.Forms.Button();
+            this.label448 = new System.Windows.Forms.Label();
+            this.CurHDGU = new System.Windows.Forms.Button();
+            this.label449 = new System.Windows.Forms.Label();
+            this.label450 = new System.Windows.Forms.Label();
+            this.CellVoltHU = new System.Windows.Forms.Button();
+            this.button53 = new System.Windows.Forms.Button();
+            this.label451 = new System.Windows.Forms.Label();
+            this.label452 = new System.Windows.Forms.Label();
+            this.label453 = new System.Windows.Forms.Label();
+            this.CurHU = new System.Windows.Forms.Button();
+            this.label454 = new System.Windows.Forms.Label();
+            this.button55 = new System.Windows.Forms.Button();
+            this.label455 = new System.Windows.Forms.Label();
+            this.VoltLU = new System.Windows.Forms.Button();
+            this.label456 = new System.Windows.Forms.Label();
+            this.TempLU = new System.Windows.Forms.Button();
+            this.CellVoltLU = new System.Windows.Forms.Button();
+            this.button59 = new System.Windows.Forms.Button();
+            this.iShortU = new System.Windows.Forms.Button();
+            this.label457 = new System.Windows.Forms.Label();
+            this.label458 = new System.Windows.Forms.Label();
+            this.label459 = new System.Windows.Forms.Label();
+            this.TempHU = new System.Windows.Forms.Button();
+            this.VoltHU = new System.Windows.Forms.Button();
+            this.label460 = new System.Windows.Forms.Label();
+            this.MOSTempHU = new System.Windows.Forms.Button();
+            this.label461 = new System.Windows.Forms.Label();
+            this.label248 = new System.Windows.Forms.Label();
+            this.ModuleNo_U = new System.Windows.Forms.TextBox();
+            this.Data_Auto_SavU = new System.Windows.Forms.CheckBox();
+            this.label363 = new System.Windows.Forms.Label();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.com_stateU = new System.Windows.Forms.Label();
+            this.iACCChargKWHU = new System.Windows.Forms.TextBox();
+            this.CellTempU_4 = new System.Windows.Forms.TextBox();
+            this.label365 = new System.Windows.Forms.Label();
+            this.label366 = new System.Windows.Forms.Label();
+            this.CellVoltU_16 = new System.Windows.Forms.TextBox();
+            this.label367 = new System.Windows.Forms.Label();
+            this.CDG_CycleU = new System.Windows.Forms.TextBox();
+            this.label368 = new System.Windows.Forms.Label();
+            this.BoardTempU = new System.Windows.Forms.TextBox();
+            this.label369 = new System.Windows.Forms.Label();
+            this.MOSTempU = new System.Windows.Forms.TextBox();
+            this.label370 = new System.Windows.Forms.Label();
+            this.MaxChar_CurU = new System.Windows.Forms.TextBox();
+            this.label371 = new System.Windows.Forms.Label();
+            this.MaxDisChar_CurU = new System.Windows.Forms.TextBox();
+            this.label372 = new System.Windows.Forms.Label();
+            this.SOHU = new System.Windows.Forms.TextBox();
+            this.label373 = new System.Windows.Forms.Label();
+            this.SOCU = new System.Windows.Forms.TextBox();
+            this.label374 = new System.Windows.Forms.Label();
+            this.MinTempNoU = new System.Windows.Forms.TextBox();
+            this.label375 = new System.Windows.Forms.Label();
+            this.MinCellNoU = new System.Windows.Forms.TextBox();
+            this.MinTempU = new System.Windows.Forms.TextBox();
+            this.label376 = new System.Windows.Forms.Label();
+            this.label377 = new System.Windows.Forms.Label();
+            this.MinCellVoltU = new System.Windows.Forms.TextBox();
+            this.MaxTempNoU = new System.Windows.Forms.TextBox();
+            this.label378 = new System.Windows.Forms.Label();
+            this.label379 = new System.Windows.Forms.Label();
+            this.MaxCellNoU = new System.Windows.Forms.TextBox();
+            this.MaxTempU = new System.Windows.Forms.TextBox();
+            this.label380 = new System.Windows.Forms.Label();
+            this.label381 = new System.Windows.Forms.Label();
+            this.MaxCellVoltU = new System.Windows.Forms.TextBox();
+            this.label382 = new System.Windows.Forms.Label();
+            this.AveCellVoltU = new System.Windows.Forms.TextBox();
+            this.label383 = new System.Windows.Forms.Label();
+            this.CurU = new System.Windows.Forms.TextBox();
+            this.label384 = new System.Windows.Forms.Label();
+            this.VoltU = new System.Windows.Forms.TextBox();
+            this.label385 = new System.Windows.Forms.Label();
+            this.CellTempU_3 = new System.Windows.Forms.TextBox();
+            this.label386 = new System.Windows.Forms.Label();
+            this.CellTempU_2 = new System.Windows.Forms.TextBox();
+            this.label387 = new System.Windows.Forms.Label();
+            this.CellTempU_1 = new System.Windows.Forms.TextBox();
+            this.label388 = new System.Windows.Forms.Label();
+            this.CellVoltU_15 = new System.Windows.Forms.TextBox();
+            this.label389 = new System.Windows.Forms.Label();
+            this.CellVoltU_14 = new System.Windows.Forms.TextBox();
+            this.label390 = new System.Windows.Forms.Label();
+            this.CellVoltU_13 = new System.Windows.Forms.TextBox();
+            this.label391 = new System.Windows.Forms.Label();
+            this.CellVoltU_12 = new System.Windows.Forms.TextBox();
+            this.label392 = new System.Windows.Forms.Label();
+            this.CellVoltU_11 = new System.Windows.Forms.TextBox();
+            this.label393 = new System.Windows.Forms.Label();
+            this.CellVoltU_10 = new System.Windows.Forms.TextBox();
+            this.label394 = new System.Windows.Forms.Label();
+            this.CellVoltU_9 = new System.Windows.Forms.TextBox();
+            this.label395 = new System.Windows.Forms.Label();
+            this.CellVoltU_8 = new System.Windows.Forms.TextBox();
+            this.label396 = new System.Windows.Forms.Label();
+            this.CellVoltU_7 = new System.Windows.Forms.TextBox();
+            this.label397 = new System.Windows.Forms.Label();
+            this.CellVoltU_6 = new System.Windows.Forms.TextBox();
+            this.label398 = new System.Windows.Forms.Label();
+            this.CellVoltU_5 = new System.Windows.Forms.TextBox();
+            this.label399 = new System.Windows.Forms.Label();
+            this.CellVoltU_4 = new System.Windows.Forms.TextBox();
+            this.label400 = new System.Windows.Forms.Label();
+            this.CellVoltU_3 = new System.Windows.Forms.TextBox();
+            this.label401 = new System.Windows.Forms.Label();
+            this.CellVoltU_2 = new System.Windows.Forms.TextBox();
+            this.label402 = new System.Windows.Forms.Label();
+            this.CellVoltU_1 = new System.Windows.Forms.TextBox();
+            this.label403 = new System.Windows.Forms.Label();
+            this.label207 = new System.Windows.Forms.Label();
+            this.Protocol_Name = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte0 = new System.Windows.Forms.TextBox();
+            this.label208 = new System.Windows.Forms.Label();
+            this.label209 = new System.Windows.Forms.Label();
+            this.label210 = new System.Windows.Forms.Label();
+            this.label211 = new System.Windows.Forms.Label();
+            this.label212 = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.label214 = new System.Windows.Forms.Label();
+            this.label215 = new System.Windows.Forms.Label();
+            this.label216 = new System.Windows.Forms.Label();
+            this.label217 = new System.Windows.Forms.Label();
+            this.LUX_351_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte7 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_351_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte7 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_355_byte0 = new System.Windows.Forms.TextBox();
+            this.label218 = new System.Windows.Forms.Label();
+            this.LUX_356_byte7 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_356_byte0 = new System.Windows.Forms.TextBox();
+            this.label219 = new System.Windows.Forms.Label();
+            this.LUX_359_byte7 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_359_byte0 = new System.Windows.Forms.TextBox();
+            this.label220 = new System.Windows.Forms.Label();
+            this.LUX_35C_byte7 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_35C_byte0 = new System.Windows.Forms.TextBox();
+            this.label221 = new System.Windows.Forms.Label();
+            this.label222 = new System.Windows.Forms.Label();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label224 = new System.Windows.Forms.Label();
+            this.LUX_Char_volt_recommand = new System.Windows.Forms.TextBox();
+            this.LUX_Max_char_current = new System.Windows.Forms.TextBox();
+            this.LUX_Max_dischar_current = new System.Windows.Forms.TextBox();
+            this.LUX_SOH = new System.Windows.Forms.TextBox();
+            this.LUX_SOC = new System.Windows.Forms.TextBox();
+            this.label225 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.LUX_Pack_cur = new System.Windows.Forms.TextBox();
+            this.LUX_Pack_volt = new System.Windows.Forms.TextBox();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label228 = new System.Windows.Forms.Label();
+            this.LUX_Cell_temp = new System.Windows.Forms.TextBox();
+            this.label229 = new System.Windows.Forms.Label();
+            this.label230 = new System.Windows.Forms.Label();
+            this.LUX_Over_volt = new System.Windows.Forms.Button();
+            this.label231 = new System.Windows.Forms.Label();
+            this.LUX_Under_volt = new System.Windows.Forms.Button();
+            this.label232 = new System.Windows.Forms.Label();
+            this.LUX_Under_temp = new System.Windows.Forms.Button();
+            this.label233 = new System.Windows.Forms.Label();
+            this.LUX_Over_temp = new System.Windows.Forms.Button();
+            this.label234 = new System.Windows.Forms.Label();
+            this.LUX_Dischar_over_cur = new System.Windows.Forms.Button();
+            this.label235 = new System.Windows.Forms.Label();
+            this.LUX_Char_over_cur = new System.Windows.Forms.Button();
+            this.label236 = new System.Windows.Forms.Label();
+            this.LUX_Sys_error = new System.Windows.Forms.Button();
+            this.label237 = new System.Windows.Forms.Label();
+            this.LUX_Char_high_cur = new System.Windows.Forms.Button();
+            this.label238 = new System.Windows.Forms.Label();
+            this.LUX_Dischar_high_cur = new System.Windows.Forms.Button();
+            this.label239 = new System.Windows.Forms.Label();
+            this.LUX_Low_temp = new System.Windows.Forms.Button();
+            this.label240 = new System.Windows.Forms.Label();
+            this.LUX_High_temp = new System.Windows.Forms.Button();
+            this.label241 = new System.Windows.Forms.Label();
+            this.LUX_Low_volt = new System.Windows.Forms.Button();
+            this.label242 = new System.Windows.Forms.Label();
+            this.LUX_High_volt = new System.Windows.Forms.Button();
+            this.label243 = new System.Windows.Forms.Label();
+            this.LUX_Internal_com_fail = new System.Windows.Forms.Button();
+            this.LUX_Mod_number = new System.Windows.Forms.TextBox();
+            this.label244 = new System.Windows.Forms.Label();
+            this.LUX_Char_enable = new System.Windows.Forms.Button();
+            this.label246 = new System.Windows.Forms.Label();
+            this.LUX_Dischar_enable = new System.Windows.Forms.Button();
+            this.label247 = new System.Windows.Forms.Label();
+            this.LUX_Forced_char = new System.Windows.Forms.Button();
+            this.label245 = new System.Windows.Forms.Label();
+            this.LUX = new System.Windows.Forms.GroupBox();
+            this.label411 = new System.Windows.Forms.Label();
+            this.LUX_35A_byte0 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_35A_byte7 = new System.Windows.Forms.TextBox();
+            this.label410 = new System.Windows.Forms.Label();
+            this.LUX_370_byte0 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_370_byte7 = new System.Windows.Forms.TextBox();
+            this.label409 = new System.Windows.Forms.Label();
+            this.LUX_35E_byte0 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte1 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte2 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte3 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte4 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte5 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte6 = new System.Windows.Forms.TextBox();
+            this.LUX_35E_byte7 = new System.Windows.Forms.TextBox();
+            this.com_state_LUX = new System.Windows.Forms.Label();
+            this.ParamShow = new System.Windows.Forms.Button();
+            this.timer1S = new System.Windows.Forms.Timer(this.components);
+            this.Data_Save_timer = new System.Windows.Forms.Timer(this.components);
+            this.button6 = new System.Windows.Forms.Button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.label428 = new System.Windows.Forms.Label();
+            this.combaudrate = new System.Windows.Forms.ComboBox();
+            this.label429 = new System.Windows.Forms.Label();
+            this.Com_start = new System.Windows.Forms.Button();
+            this.comNo = new System.Windows.Forms.ComboBox();
+            this.Message_seriaPort = new System.IO.Ports.SerialPort(this.components);
+            this.groupBox36 = new System.Windows.Forms.GroupBox();
+            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.Module.SuspendLayout();
+            this.Module_1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox21.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.Module_2.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.Module_3.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.Module_4.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox24.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.Module_x.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            this.groupBox27.SuspendLayout();
+            this.groupBox28.SuspendLayout();
+            this.groupBox29.SuspendLayout();
+            this.groupBox30.SuspendLayout();
+            this.Module_U.SuspendLayout();
+            this.groupBox31.SuspendLayout();
+            this.groupBox35.SuspendLayout();
+            this.groupBox32.SuspendLayout();
+            this.groupBox33.SuspendLayout();
+            this.groupBox37.SuspendLayout();
+            this.groupBox34.SuspendLayout();
+            this.LUX.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.groupBox36.SuspendLayout();
+            this.groupBox38.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnCanStart
+            // 
+            this.btnCanStart.Location = new System.Drawing.Point(299, 16);
+            this.btnCanStart.Margin = new System.Windows.Forms.Padding(4);
+            this.btnCanStart.Name = "btnCanStart";
+            this.btnCanStart.Size = new System.Drawing.Size(80, 57);
+            this.btnCanStart.TabIndex = 0;
+            this.btnCanStart.Text = "CAN START";
+            this.btnCanStart.UseVisualStyleBackColor = true;
+            this.btnCanStart.Click += new System.EventHandler(this.btnCanStart_Click);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(18, 17);
+            this.label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(111, 15);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "CAN_BaudRate:";
+            this.label1.UseWaitCursor = true;
+            // 
+            // cbbBaudrates
+            // 
+            this.cbbBaudrates.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbBaudrates.FormattingEnabled = true;
+            this.cbbBaudrates.Items.AddRange(new object[] {
+            "1 MBit/sec",
+            "800 kBit/sec",
+            "666 kBit/sec",
+            "500 kBit/sec",
+            "400 kBit/sec",
+            "250 kBit/sec",
+            "200 kBit/sec",
+            "125 kBit/sec",
+            "100 kBit/sec",
+            "80 kBit/sec",
+            "50 kBit/sec"});
+            this.cbbBaudrates.Location = new System.Drawing.Point(155, 17);
+            this.cbbBaudrates.Margin = new System.Windows.Forms.Padding(4);
+            this.cbbBaudrates.Name = "cbbBaudrates";
+            this.cbbBaudrates.Size = new System.Drawing.Size(132, 23);
+            this.cbbBaudrates.TabIndex = 2;
+            this.cbbBaudrates.SelectedIndexChanged += new System.EventHandler(this.cbbBaudrates_SelectedIndexChanged);
+            // 
+            // timerFlushData
+            // 
+            this.timerFlushData.Interval = 500;
+            this.timerFlushData.Tick += new System.EventHandler(this.timerFlushData_Tick);
+            // 
+            // cbbProtocolType
+            // 
+            this.cbbProtocolType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbProtocolType.FormattingEnabled = true;
+            this.cbbProtocolType.Items.AddRange(new object[] {
+            "General",
+            "Fenvatro"});
+            this.cbbProtocolType.Location = new System.Drawing.Point(155, 50);
+            this.cbbProtocolType.Margin = new System.Windows.Forms.Padding(4);
+            this.cbbProtocolType.Name = "cbbProtocolType";
+            this.cbbProtocolType.Size = new System.Drawing.Size(132, 23);
+            this.cbbProtocolType.TabIndex = 20;
+            this.cbbProtocolType.SelectedIndexChanged += new System.EventHandler(this.cbbProtocolType_SelectedIndexChanged);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(18, 50);
+            this.label3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(126, 15);
+            this.label3.TabIndex = 21;
+            this.label3.Text = "Protocol Type：";
+            this.label3.UseWaitCursor = true;
+            // 
+            // Module
+            // 
+            this.Module.Controls.Add(this.Module_1);
+            this.Module.Controls.Add(this.Module_2);
+            this.Module.Controls.Add(this.Module_3);
+            this.Module.Controls.Add(this.Module_4);
+            this.Module.Controls.Add(this.Module_x);
+            this.Module.Controls.Add(this.Module_U);
+            this.Module.Location = new System.Drawing.Point(25, 121);
+            this.Module.Name = "Module";
+            this.Module.SelectedIndex = 0;
+            this.Module.Size = new System.Drawing.Size(891, 730);
+            this.Module.TabIndex = 26;
+
+            InitializeModule1And2Tabs();
+            InitializeModule2And3Tabs();
+            InitializeModule3And4Tabs();
+            InitializeModule4AndXTabs();
+            InitializeModuleXAndUTabs();
+            InitializeModuleUTabAndProtocolPanel();
+            InitializeProtocolPanelAndWindow();
         }
     }
 }
