@@ -699,22 +699,19 @@ namespace BrireLio
         /// </summary>
         public UInt16 get_CRC16_C_ForUart(byte[] data, int length)
         {
-            byte[] data1 = data;
             UInt16 lcrc = 0x0;
             for (int i = 0; i < length; i++)
             {
-                UInt16 value = (UInt16)data1[i];
                 // Each byte is XORed into the high byte of the register, so the loop below can
                 // test bit 15 as the next bit to shift out.
-                lcrc = (UInt16)((UInt16)lcrc ^ (UInt16)(value << 8));
+                lcrc = (UInt16)(lcrc ^ (data[i] << 8));
                 for (int m = 0; m <= 7; m++)
                 {
                     // If the bit shifted out is set, the register is XORed with the polynomial. A
                     // clear bit only shifts. The cast back to UInt16 after each shift drops bit
                     // 16, which keeps the register at 16 bits.
-                    UInt16 b = (UInt16)(lcrc & 0x8000);
-                    if (b != 0)
-                        lcrc = (UInt16)(((UInt16)(lcrc << 1)) ^ 0x1021);
+                    if ((lcrc & 0x8000) != 0)
+                        lcrc = (UInt16)((lcrc << 1) ^ 0x1021);
                     else
                         lcrc = (UInt16)(lcrc << 1);
                 }
@@ -728,10 +725,9 @@ namespace BrireLio
         /// </summary>
         private void Message_SndForUart()
         {
-            UInt16 crc = 0;
             // The checksum covers only bytes 0 to 6. If any of those bytes changes after this
             // call, the stored CRC no longer matches the frame.
-            crc = get_CRC16_C_ForUart(SendBuffForUart,7);
+            UInt16 crc = get_CRC16_C_ForUart(SendBuffForUart,7);
             // The CRC is stored high byte first. For example, a crc of 0x1234 gives index 7 = 0x12
             // and index 8 = 0x34. The receiver must read it in the same order.
             SendBuffForUart[7] = (byte)(crc >> 8);

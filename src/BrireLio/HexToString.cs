@@ -18,8 +18,7 @@ namespace BrireLio
                 // Each pair of hex digits becomes one character, e.g. "41" gives 'A'.
                 for (int i = 0; i < hexString.Length; i += 2)
                 {
-                    string str = string.Empty;
-                    str = hexString.Substring(i, 2);
+                    string str = hexString.Substring(i, 2);
                     uint result = Convert.ToUInt32(str, 16);
                     char character = Convert.ToChar(result);
                     ascii += character.ToString();

@@ -54,16 +54,13 @@ namespace BrireLio
         /// </summary>
         public static ushort get_CRC16_C(byte[] data, int length)
         {
-            byte[] genpoly = data;
             ushort wCRC = 0;
             for (int i = 0; i < length; i++)
             {
-                ushort wtemp = (ushort)genpoly[i];
-                wCRC ^= (ushort)(wtemp << 8);
+                wCRC ^= (ushort)(data[i] << 8);
                 for (int j = 0; j <= 7; j++)
                 {
-                    ushort high = (ushort)(wCRC & 0x8000);
-                    if (high != 0)
+                    if ((wCRC & 0x8000) != 0)
                         wCRC = (ushort)((wCRC << 1) ^ 0x1021);
                     else
                         wCRC <<= 1;
@@ -262,7 +259,6 @@ namespace BrireLio
         {
             int i;
             ushort snd_crc = 0;
-            byte[] data = new byte[0];
             switch (step)
             {
                 case 1:
@@ -280,8 +276,8 @@ namespace BrireLio
                     }
                     break;
                 case 2:
-                    loader_snd[0] = (byte)83;//s
-                    loader_snd[1] = (byte)97;//a
+                    loader_snd[0] = 83;//s
+                    loader_snd[1] = 97;//a
                     loader_snd[2] = (byte)(databox_num >> 8);//1包数
                     loader_snd[3] = (byte)(databox_num % 256);//2包数
 
@@ -293,7 +289,7 @@ namespace BrireLio
                     snd_crc = get_CRC16_C(loader_snd, 5);
                     loader_snd[5] = (byte)(snd_crc >> 8);
                     loader_snd[6] = (byte)(snd_crc % 256);
-                    loader_snd[7] = (byte)68;
+                    loader_snd[7] = 68;
                     serialPort1.Write(loader_snd, 0, 8);
                     if ((step_flag & 2) == 0)
                     {
@@ -302,15 +298,15 @@ namespace BrireLio
                     }
                     break;
                 case 3:
-                    loader_snd[0] = (byte)83;
-                    loader_snd[1] = (byte)98;
+                    loader_snd[0] = 83;
+                    loader_snd[1] = 98;
                     loader_snd[2] = (byte)(databox_No >> 8);
                     loader_snd[3] = (byte)(databox_No);
                     // The buffer is reused from block to block, so the payload is refilled with
                     // 0xFF first. A short last block therefore goes out padded with 0xFF.
                     for (i = 0; i < 512; i++)
                     {
-                        loader_snd[i + 4] = (byte)0xFF;
+                        loader_snd[i + 4] = 0xFF;
                     }
                     if (filetype == 1)
                     {
@@ -318,7 +314,7 @@ namespace BrireLio
                         {
                             for (i = 0; i < 512; i++)
                             {
-                                loader_snd[4 + i] = (byte)source[i + (databox_No - 1) * 512];//0-511
+                                loader_snd[4 + i] = source[i + (databox_No - 1) * 512];//0-511
                             }
                         }
                         else
@@ -327,7 +323,7 @@ namespace BrireLio
                             // (2 - 1) = 488 bytes, and the other 24 bytes stay 0xFF.
                             for (i = 0; i < (source.Length - 512 * (databox_num - 1)); i++)
                             {
-                                loader_snd[4 + i] = (byte)source[i + (databox_No - 1) * 512];//0-511
+                                loader_snd[4 + i] = source[i + (databox_No - 1) * 512];//0-511
                             }
                         }
 
@@ -338,7 +334,7 @@ namespace BrireLio
                         // Down_Load_Click refuses one over 512 bytes.
                         for (i = 0; i < source.Length; i++)
                         {
-                            loader_snd[4 + i] = (byte)source[i];//0-511
+                            loader_snd[4 + i] = source[i];//0-511
                         }
                     }
                     // The CRC covers the 'S','b' prefix, the block number and all 512 payload
@@ -346,7 +342,7 @@ namespace BrireLio
                     snd_crc = get_CRC16_C(loader_snd, 516);
                     loader_snd[516] = (byte)(snd_crc >> 8);
                     loader_snd[517] = (byte)(snd_crc % 256);
-                    loader_snd[518] = (byte)68;
+                    loader_snd[518] = 68;
                     serialPort1.Write(loader_snd, 0, 519);
 
                     if ((step_flag & 4) == 0)
