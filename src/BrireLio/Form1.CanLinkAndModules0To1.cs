@@ -124,9 +124,6 @@ namespace BrireLio
         private Thread thdDecodeCanMsg;
         private void btnCanStart_Click(object sender, EventArgs e)
         {
-            // A new thread object is created for each start; the stop click ends the running one.
-            if (CanState == 0) thdDecodeCanMsg = new Thread(DecodeCanMsg);//數據解析線程
-
             // CanState doubles as the start/stop toggle: 0 opens the device, and any other value
             // closes it.
             if (CanState == 0)
@@ -237,6 +234,9 @@ namespace BrireLio
                     // would exit at once.
                     CanState = 1;
                     btnCanStart.Text = "CAN  END";
+                    // A new thread object is created for each start; the stop click ends the
+                    // running one.
+                    thdDecodeCanMsg = new Thread(DecodeCanMsg);//數據解析線程
                     // As a background thread it does not keep the process alive when the form
                     // closes.
                     thdDecodeCanMsg.IsBackground = true;
