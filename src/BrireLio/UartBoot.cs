@@ -219,7 +219,6 @@ namespace BrireLio
                         MessageBox.Show("File type Err! ", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                 }
-                if (filetype > 4 || filetype < 1) return;
                 // A parameter file goes out as one block, so it must fit in the 512-byte payload.
                 if (filetype != 1 && source.Length > 512)
                 {
